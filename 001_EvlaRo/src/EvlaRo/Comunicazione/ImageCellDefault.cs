@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace EvlaRo {
+    internal class ImageCellDefault : DataGridViewImageCell {
+        public override object DefaultNewRowValue {
+            get {
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using ToolsGARDENIA;
+
+
+namespace WelroBex
+{
+    public class MotorFeedBack : GenericProperty
+    {
+        public MotorFeedBack()
+        {
+        }
+    }
+}
