@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO.Ports;
 
 using ToolsGARDENIA;
+using ModBusGARDENIA.ClassiBase;
 
 namespace ModBusGARDENIA
 {

@@ -120,6 +120,12 @@ namespace EvlaRo {
             }
         }
         
+        internal static string Allarmi {
+            get {
+                return ResourceManager.GetString("Allarmi", resourceCulture);
+            }
+        }
+        
         internal static string Annotazioni {
             get {
                 return ResourceManager.GetString("Annotazioni", resourceCulture);

@@ -5,7 +5,18 @@ namespace ModBusGARDENIA
         SERIALE_USB = 0,
         SERIALE_1004 = 1,
         ETHERNET_TCP = 2,
-        ETHERNET_UDP= 3
+        ETHERNET_UDP= 3,
+
+        // Stessi valori con i nomi usati dai chiamanti
+        USB = SERIALE_USB,
+        ConnessioneSeriale = SERIALE_USB,
+        SerialeRS232 = SERIALE_USB,
+        COM = SERIALE_USB,
+        SERIALE_COM = SERIALE_1004,
+        ETHERNET_TCPIP = ETHERNET_TCP,
+        TCPIP = ETHERNET_TCP,
+        Ethernet = ETHERNET_TCP,
+        Profinet = ETHERNET_TCP
     };
 
     public enum RS232BaudRate
@@ -19,25 +30,48 @@ namespace ModBusGARDENIA
         BAUD57600 = 57600,
         BAUD115200 = 115200,
 
+        Brate1200 = BAUD1200,
+        Brate2400 = BAUD2400,
+        Brate4800 = BAUD4800,
+        Brate9600 = BAUD9600,
+        Brate19200 = BAUD19200,
+        Brate38400 = BAUD38400,
+        Brate57600 = BAUD57600,
+        Brate115200 = BAUD115200,
+
     }
 
     public enum RS232Parity
     {
         NONE = 0,
         EVEN = 1,
-        ODD = 2
+        ODD = 2,
+
+        None = NONE,
+        Even = EVEN,
+        Odd = ODD
     }
 
     public enum RS232StopBits
     {
         ONE = 1,
-        TWO = 2
+        TWO = 2,
+
+        One = ONE,
+        Two = TWO,
+        Stop1 = ONE,
+        Stop2 = TWO
     };
 
     public enum Mode32Bit
     {
         INTEL = 0x1,
-        MOTOROLA = 0x2
+        MOTOROLA = 0x2,
+
+        Intel = INTEL,
+        Intel_FirstLowWord = INTEL,
+        IntelFormat_LSW = INTEL,
+        Motorola = MOTOROLA
     };
 
     public class ParametriConnessione

@@ -1,0 +1,113 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Reflection;
+using Newtonsoft.Json;
+
+namespace ToolsGARDENIA
+{
+    /// <summary>
+    /// Funzioni di utilità comuni alle librerie GARDENIA
+    /// </summary>
+    public static class Tools
+    {
+        /// <summary>
+        /// Converte una stringa in decimale: accetta "0x" esadecimale, il punto o la virgola come separatore decimale
+        /// </summary>
+        public static decimal ParseDecimal(this string value)
+        {
+            string s = (value ?? "").Trim();
+            if (s.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
+            {
+                return ulong.Parse(s.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+            }
+            return decimal.Parse(s.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Copia profonda di un oggetto: ogni oggetto raggiungibile viene duplicato, gli eventi non vengono copiati
+        /// </summary>
+        public static T CloneBinaron<T>(this T source)
+        {
+            return (T)DeepCopy(source, new Dictionary<object, object>(ReferenceEqualityComparer.Instance))!;
+        }
+
+        private static object? DeepCopy(object? source, Dictionary<object, object> copied)
+        {
+            if (source == null) return null;
+            Type type = source.GetType();
+            if (type.IsPrimitive || type.IsEnum || source is string || source is decimal || source is DateTime || source is Type) return source;
+            if (source is Delegate) return null;
+            if (copied.TryGetValue(source, out object? done)) return done;
+
+            if (source is Array array)
+            {
+                Array arrayCopy = (Array)array.Clone();
+                copied[source] = arrayCopy;
+                if (!type.GetElementType()!.IsPrimitive)
+                {
+                    for (int i = 0; i < array.Length; i++)
+                    {
+                        arrayCopy.SetValue(DeepCopy(array.GetValue(i), copied), i);
+                    }
+                }
+                return arrayCopy;
+            }
+
+            object copy = MemberwiseCloneMethod.Invoke(source, null)!;
+            copied[source] = copy;
+            for (Type? t = type; t != null; t = t.BaseType)
+            {
+                foreach (FieldInfo field in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (field.FieldType.IsPrimitive || field.FieldType.IsEnum) continue;
+                    field.SetValue(copy, DeepCopy(field.GetValue(source), copied));
+                }
+            }
+            return copy;
+        }
+
+        private static readonly MethodInfo MemberwiseCloneMethod = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic)!;
+
+        private sealed class ReferenceEqualityComparer : IEqualityComparer<object>
+        {
+            public static readonly ReferenceEqualityComparer Instance = new();
+            public new bool Equals(object? x, object? y) => ReferenceEquals(x, y);
+            public int GetHashCode(object obj) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
+        }
+
+        /// <summary>
+        /// Serializza l'oggetto in JSON
+        /// </summary>
+        public static string AsJson<T>(T value)
+        {
+            return JsonConvert.SerializeObject(value);
+        }
+
+        /// <summary>
+        /// Deserializza l'oggetto da JSON (null se il testo è vuoto)
+        /// </summary>
+        public static T? FromJson<T>(string json)
+        {
+            if (string.IsNullOrWhiteSpace(json)) return default;
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+
+        /// <summary>
+        /// Ritorna lo stato del bit indicato del valore
+        /// </summary>
+        public static bool GetBit(decimal value, int bitIndex)
+        {
+            return (((long)value >> bitIndex) & 1) != 0;
+        }
+
+        /// <summary>
+        /// Ritorna il valore con il bit indicato impostato o azzerato
+        /// </summary>
+        public static decimal SetBit(decimal value, int bitIndex, bool bitValue)
+        {
+            long v = (long)value;
+            return bitValue ? v | (1L << bitIndex) : v & ~(1L << bitIndex);
+        }
+    }
+}
