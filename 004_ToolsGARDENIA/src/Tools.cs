@@ -96,7 +96,7 @@ namespace ToolsGARDENIA
         /// <summary>
         /// Ritorna lo stato del bit indicato del valore
         /// </summary>
-        public static bool GetBit(decimal value, int bitIndex)
+        public static bool GetBit(this decimal value, int bitIndex)
         {
             return (((long)value >> bitIndex) & 1) != 0;
         }
@@ -104,10 +104,56 @@ namespace ToolsGARDENIA
         /// <summary>
         /// Ritorna il valore con il bit indicato impostato o azzerato
         /// </summary>
-        public static decimal SetBit(decimal value, int bitIndex, bool bitValue)
+        public static decimal SetBit(this decimal value, int bitIndex, bool bitValue)
         {
             long v = (long)value;
             return bitValue ? v | (1L << bitIndex) : v & ~(1L << bitIndex);
+        }
+
+        public static int SetBit(int value, int bitIndex, bool bitValue) => (int)SetBit((decimal)value, bitIndex, bitValue);
+
+        public static ushort SetBit(ushort value, int bitIndex, bool bitValue) => (ushort)SetBit((decimal)value, bitIndex, bitValue);
+
+        /// <summary>
+        /// Compone un valore binario dai bit passati: il primo è il bit 0
+        /// </summary>
+        public static int BoolsToBinary(params bool[] bits)
+        {
+            int value = 0;
+            for (int i = 0; i < bits.Length; i++)
+            {
+                if (bits[i]) value |= 1 << i;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Quattro caratteri ASCII in un valore a 32 bit: il primo carattere nel byte più alto
+        /// </summary>
+        public static uint ConvertCharsToUInt32(string text4chars)
+        {
+            uint value = 0;
+            foreach (char c in text4chars)
+            {
+                value = (value << 8) | (byte)c;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// Valore a 32 bit in quattro caratteri ASCII: il byte più alto è il primo carattere
+        /// </summary>
+        public static string ConvertUInt32ToChars(uint value)
+        {
+            return new string(new[] { (char)(value >> 24), (char)((value >> 16) & 0xFF), (char)((value >> 8) & 0xFF), (char)(value & 0xFF) });
+        }
+
+        /// <summary>
+        /// Valori dell'enumerativo in ordine di valore
+        /// </summary>
+        public static IEnumerable<T> SortEnum<T>() where T : struct, Enum
+        {
+            return Enum.GetValues(typeof(T)).Cast<T>().OrderBy(v => Convert.ToInt64(v));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace EvlaRo
             tbAssemblies = new RJTextBox();
             labelDescription = new RJLabel();
             pbQrCode = new PictureBox();
-            timerRefresh = new Timer(components);
+            timerRefresh = new System.Windows.Forms.Timer(components);
             pnlClientArea.SuspendLayout();
             tableLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)pbQrCode).BeginInit();
@@ -159,7 +159,7 @@ namespace EvlaRo
         private RJLabel labelCopyright;
         private RJLabel labelDescription;
         private RJLabel rjLabel1;
-        private Timer timerRefresh;
+        private System.Windows.Forms.Timer timerRefresh;
         private PictureBox pbQrCode;
     }
 }

@@ -2,7 +2,7 @@ using FontAwesome.Sharp;
 using ModBusGARDENIA;
 using RJCodeUI_M1.Icons_RJ;
 using RJCodeUI_M1.RJForms;
-using RJCodeUI_M1.RJMessageBox;
+using static RJCodeUI_M1.RJMessageBox;
 using RJCodeUI_M1.Settings;
 using ToolsGARDENIA;
 

@@ -9,7 +9,7 @@ namespace EvlaRo
 {
     public static class ToolsComboBox
     {
-        public static void ChooseComboBoxItemByData(RJComboBox cb, string? sData)
+        public static void ChooseComboBoxItemByData(this RJComboBox cb, string? sData)
         {
             if (sData != null)
             {
@@ -26,7 +26,7 @@ namespace EvlaRo
             cb.Text = "";
         }
 
-        public static T? GetComboBoxKvAs<T>(RJComboBox cb)
+        public static T? GetComboBoxKvAs<T>(this RJComboBox cb)
         {
             if (cb.SelectedItem is KeyValuePair<T,string> kv)
             {
@@ -35,7 +35,7 @@ namespace EvlaRo
             return default(T);
         }
 
-        public static void SelectComboBoxKvByEnum<T>(RJComboBox cb, T en) where T:Enum
+        public static void SelectComboBoxKvByEnum<T>(this RJComboBox cb, T en) where T:Enum
         {
             for (int i = 0; i < cb.Items.Count; i++)
             {
@@ -48,7 +48,7 @@ namespace EvlaRo
             cb.Text = "";
         }
 
-        public static void ChooseComboBoxItemByIName(RJComboBox cb, IName name)
+        public static void ChooseComboBoxItemByIName(this RJComboBox cb, IName name)
         {
             if (name != null)
             {

@@ -102,7 +102,7 @@ namespace EvlaRo
             {
                 // Button Color state
                 ProgramData.EnableAdvancedTool = !ProgramData.EnableAdvancedTool;
-                pbSideMenuLogo.BackColor = ProgramData.EnableAdvancedTool ? Settings.RJColors.GARDENIA_Orange : Color.Transparent;
+                pbSideMenuLogo.BackColor = ProgramData.EnableAdvancedTool ? RJCodeUI_M1.Settings.RJColors.GARDENIA_Orange : Color.Transparent;
 
                 if (GetChildForm() is chfrmProject page)
                 {

@@ -16,7 +16,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using ToolsGARDENIA;
 using static WelroBex.DriveDefinition;
-using static System.Runtime.InteropServices.JavaScript.JSType;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 using static ToolsGARDENIA.Tools;
 

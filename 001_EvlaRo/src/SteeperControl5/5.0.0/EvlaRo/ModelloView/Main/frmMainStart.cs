@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 using RJCodeUI_M1;
 using RJCodeUI_M1.Settings;
 using WelroBex;
-using WelroBex.DriveDefinition;
+using static WelroBex.DriveDefinition;
 using System;
 using System.Diagnostics;
 using System.Drawing;
