@@ -110,7 +110,9 @@ namespace ToolsGARDENIA
             return bitValue ? v | (1L << bitIndex) : v & ~(1L << bitIndex);
         }
 
-        public static int SetBit(int value, int bitIndex, bool bitValue) => (int)SetBit((decimal)value, bitIndex, bitValue);
+        public static bool GetBit(this int value, int bitIndex) => GetBit((decimal)value, bitIndex);
+
+        public static int SetBit(this int value, int bitIndex, bool bitValue) => (int)SetBit((decimal)value, bitIndex, bitValue);
 
         public static ushort SetBit(ushort value, int bitIndex, bool bitValue) => (ushort)SetBit((decimal)value, bitIndex, bitValue);
 

@@ -27,7 +27,7 @@ namespace EvlaRo
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.SetHighDpiMode(HighDpiMode.DpiUnaware);
+            // Application.SetHighDpiMode(HighDpiMode.DpiUnaware);
             LoggerGardenia.Log.Debug("Application Start");
             LoggerWEB.ReportAppStart();
             

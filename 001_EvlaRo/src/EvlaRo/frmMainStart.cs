@@ -138,6 +138,8 @@ namespace EvlaRo
         private RJMenuButton btnToastNotitications;
         private RJLabel lblHelpHeader;
         private RJMenuButton rjMenuNote;
+        private readonly string mruRegKey = "Software\\GARDENIA\\EvlaRo5\\MRU";
+        private static bool DownloadUploadProjectInProgress;
 
         public frmMainStart()
         {

@@ -157,7 +157,7 @@ namespace EvlaRo {
             if (!Cancelling) {
                 // Commit current edit to cell on LostFocus (useful if grid has
                 DataGridView dataGridView = this.EditingControlDataGridView;
-                ((DataGridViewHalfIpCell)dataGridView.CurrentCell).Value = this.Text;
+                dataGridView.CurrentCell.Value = this.Text;
                 dataGridView.NotifyCurrentCellDirty(true);
                 // keyboard focus when clicking on buttons)
             }

@@ -90,4 +90,10 @@ namespace EvlaRo {
             ctl.Select(0, 100);
         }
     }
+
+    class MACAddressEditingControl : HalfIpEditingControl {
+        public MACAddressEditingControl() {
+            Mask = ">AA:AA";
+        }
+    }
 }

@@ -26,7 +26,11 @@ namespace EvlaRo._2._5.ControlliAusiliari
             BLUE_DARK,
             VIOLET,
             PINK,
-            YELLOW
+            YELLOW,
+
+            GREEN_LIGHT = GREEN,
+            Blue = BLUE,
+            Gray = GREY
         }
 
         [Browsable(true)]
