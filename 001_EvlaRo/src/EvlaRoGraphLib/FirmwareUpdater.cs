@@ -523,32 +523,32 @@ namespace Firmware
                                 switch (settings.DSPType)
                                 {
                                     case DSPTypes.DSP_28234_20MHz:
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_234_20MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_234_20MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_234_20MHz\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_28234_30MHz:
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_234_30MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_234_30MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_234_30MHz\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_28235_20MHz:
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_235_20MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_235_20MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_235_20MHz\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_28235_30MHz:
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_235_30MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_235_30MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_235_30MHz\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_2837xS_20MHz: // 37xS
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_37xS_20MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_37xS_20MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_37xS_20MHz\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_28232_20MHz:
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_232_20MHz.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_232_20MHz.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_232_20MHz\r\n";
                                         settings.EraseSector[4] = false;
                                         settings.EraseSector[5] = false;
@@ -557,7 +557,7 @@ namespace Firmware
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;
                                     case DSPTypes.DSP_2837xD_20MHz: // 37xD
-                                        FileReader = new StreamReader(Application.StartupPath + "\\DspFlasher\\Flasher_37xD_20MHz_cpu01.hex");
+                                        FileReader = new StreamReader(Application.StartupPath + "/DspFlasher/Flasher_37xD_20MHz_cpu01.hex");
                                         Out_Message_display += EvlaRo.ResourceTranslation.InvioBootLoader + "Flasher_37xD_20MHz_cpu01\r\n";
                                         Fase_programmazione = StateProgramSeq.InvioBootLoader;
                                         break;

@@ -40,7 +40,7 @@ namespace EvlaRo
             nudOffsetBackupFile.Enabled = false;
 
             // Set last folder file path
-            BootLoaderFile = Path.Combine(Application.StartupPath, @"JalrevioFlasher\QSPI_bootloader.bin");
+            BootLoaderFile = Path.Combine(Application.StartupPath, @"JalrevioFlasher/QSPI_bootloader.bin");
             ConfFile = Properties.Settings.Default.JalrevioLastMXPath;
             FirmwareFile = Properties.Settings.Default.JalrevioLastFirmwarePath;
             BackupFile = Properties.Settings.Default.JalrevioLastFirmwarePath;
@@ -78,7 +78,7 @@ namespace EvlaRo
         private void butBootLoaderFileName_Click(object sender, EventArgs e)
         {
             openFileDialog1.InitialDirectory = Path.Combine(Application.StartupPath, "JalrevioFlasher");
-            openFileDialog1.FileName = Path.Combine(Application.StartupPath, @"JalrevioFlasher\QSPI_bootloader.bin");
+            openFileDialog1.FileName = Path.Combine(Application.StartupPath, @"JalrevioFlasher/QSPI_bootloader.bin");
             openFileDialog1.Filter = ResourceTranslation.FileBinario + @"|" + ResourceTranslation.TuttiFile;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {

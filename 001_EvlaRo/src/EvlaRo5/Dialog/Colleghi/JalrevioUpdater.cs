@@ -319,7 +319,7 @@ namespace Jalrevio
                             string Cmd2 = "-Target:" + ComPort;
                             string Cmd3 = "-BPS:" + ProgBaudRate.ToString();
                             string Cmd4 = "-Offset:" + Qspi_Btldr_Offset.ToString();
-                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "\\Reserved\\QSPI_loader.bin";
+                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "/Reserved/QSPI_loader.bin";
                             string Cmd6 = "-File:" + BootLoaderFilename;
                             string[] ArgIn = { Cmd1, Cmd2, Cmd3, Cmd4, Cmd5, Cmd6 };
                             if (antloader.AntLdr(ArgIn) < 0) { RetVal = -1; break; }
@@ -336,7 +336,7 @@ namespace Jalrevio
                             string Cmd2 = "-Target:" + ComPort;
                             string Cmd3 = "-BPS:" + ProgBaudRate.ToString();
                             string Cmd4 = "-Offset:" + Qspi_ConfFile_Offset.ToString();
-                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "\\Reserved\\QSPI_loader.bin";
+                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "/Reserved/QSPI_loader.bin";
                             string Cmd6 = "-File:" + ConfFilename;
                             string[] ArgIn = { Cmd1, Cmd2, Cmd3, Cmd4, Cmd5, Cmd6 };
                             if (antloader.AntLdr(ArgIn) < 0) { RetVal = -1; break; }
@@ -354,7 +354,7 @@ namespace Jalrevio
                             string Cmd2 = "-Target:" + ComPort;
                             string Cmd3 = "-BPS:" + ProgBaudRate.ToString();
                             string Cmd4 = "-Offset:" + Qspi_Firmware_Offset.ToString();
-                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "\\Reserved\\QSPI_loader.bin";
+                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "/Reserved/QSPI_loader.bin";
                             string Cmd6 = "-File:" + FirmwareFilename;
                             string[] ArgIn = { Cmd1, Cmd2, Cmd3, Cmd4, Cmd5, Cmd6 };
                             if (antloader.AntLdr(ArgIn) < 0) { RetVal = -1; break; }
@@ -372,7 +372,7 @@ namespace Jalrevio
                             string Cmd2 = "-Target:" + ComPort;
                             string Cmd3 = "-BPS:" + ProgBaudRate.ToString();
                             string Cmd4 = "-Offset:" + Qspi_Backup_Offset.ToString();
-                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "\\Reserved\\QSPI_loader.bin";
+                            string Cmd5 = "-Loader:" + System.IO.Path.Combine(Application.StartupPath, "JalrevioFlasher") + "/Reserved/QSPI_loader.bin";
                             string Cmd6 = "-File:" + BackupFilename;
                             string[] ArgIn = { Cmd1, Cmd2, Cmd3, Cmd4, Cmd5, Cmd6 };
                             if (antloader.AntLdr(ArgIn) < 0) { RetVal = -1; break; }

@@ -1,4 +1,4 @@
-using FirmwareUpdater;
+using static Firmware.FirmwareUpdater;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using WelroBex;
