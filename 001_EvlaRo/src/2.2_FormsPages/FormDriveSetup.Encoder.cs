@@ -56,7 +56,7 @@ public partial class frmEncoder : RJBaseForm, ISendReciveDataForm, ISaveOpenData
     {
         ofd.RestoreDirectory = true;
         ofd.InitialDirectory =
-            System.IO.Path.Combine(Application.StartupPath, @"XMLFiles\ENCODERS\");
+            System.IO.Path.Combine(Application.StartupPath, @"XMLFiles/ENCODERS/");
         ofd.Filter = "Encoder xml|*.xml";
         if (ofd.ShowDialog() == DialogResult.OK)
         {

@@ -523,6 +523,36 @@ internal sealed class Settings : ApplicationSettingsBase
     }
   }
 
+  [global::System.Configuration.UserScopedSetting]
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.Configuration.DefaultSettingValue("https://updates.example/dl/updates/EvlaRo5/appcast.xml")]
+  public string UpdateAppCastUrl
+  {
+    get
+    {
+      return ((string)(this["UpdateAppCastUrl"]));
+    }
+    set
+    {
+      this["UpdateAppCastUrl"] = value;
+    }
+  }
+
+  [global::System.Configuration.UserScopedSetting]
+  [global::System.Diagnostics.DebuggerNonUserCode]
+  [global::System.Configuration.DefaultSettingValue("https://telemetry.example/_/api")]
+  public string TelemetryApiUrl
+  {
+    get
+    {
+      return ((string)(this["TelemetryApiUrl"]));
+    }
+    set
+    {
+      this["TelemetryApiUrl"] = value;
+    }
+  }
+
   private void SettingChangingEventHandler(object sender, SettingChangingEventArgs e)
   {
   }

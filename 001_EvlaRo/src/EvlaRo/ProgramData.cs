@@ -22,8 +22,8 @@ namespace EvlaRo
         public static void Initialize()
         {
             string pathDb = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-            string pathInstallLangIt = pathDb + @"\StepControl5\InstallLangIt.txt";
-            string pathInstallLangEn = pathDb + @"\StepControl5\InstallLangEn.txt";
+            string pathInstallLangIt = pathDb + @"/StepControl5/InstallLangIt.txt";
+            string pathInstallLangEn = pathDb + @"/StepControl5/InstallLangEn.txt";
             bool existInstallIt = File.Exists(pathInstallLangIt);
             bool existInstallEn = File.Exists(pathInstallLangEn);
 
@@ -81,7 +81,7 @@ namespace EvlaRo
             }
             try
             {
-                EnableAdvancedTool = File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\StepControl5\gardenia.gardenia");
+                EnableAdvancedTool = File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"/StepControl5/gardenia.gardenia");
             }
             catch
             {

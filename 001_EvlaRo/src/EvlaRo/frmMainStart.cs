@@ -332,7 +332,7 @@ namespace EvlaRo
                         using (Process process = Process.Start(new ProcessStartInfo
                         {
                             Arguments = "",
-                            FileName = Application.StartupPath + "\\USBDriver\\CDM212364_Setup.exe",
+                            FileName = Application.StartupPath + "/USBDriver/CDM212364_Setup.exe",
                             WindowStyle = ProcessWindowStyle.Normal,
                             CreateNoWindow = false,       // Do not create a console window
                             Verb = "runas",               // Run as admin
@@ -359,7 +359,7 @@ namespace EvlaRo
             {
                 rjMenuDocumentation.DropdownMenu.Items.Clear();
 
-                string path = Application.StartupPath + "\\Documents_SC5\\" + ProgramData.AppLanguage;
+                string path = Application.StartupPath + "/Documents_SC5/" + ProgramData.AppLanguage;
 
                 AggiungiMenuDocumentazione(path, rjMenuDocumentation.DropdownMenu.Items);
             }
@@ -373,10 +373,10 @@ namespace EvlaRo
         #region - AGGIORNAMENTO SOFTWARE -
         private void AvviaSparkleUpdateDetector()
         {
-            Icon updateIcon = new Icon(AppDomain.CurrentDomain.BaseDirectory + "\\sc5.ico");
+            Icon updateIcon = new Icon(AppDomain.CurrentDomain.BaseDirectory + "/sc5.ico");
 
 
-            sparkleUpdateDetector = new NetSparkleUpdater.SparkleUpdater("https://updates.example/dl/updates/EvlaRo5/appcast.xml", //URL del file di versione
+            sparkleUpdateDetector = new NetSparkleUpdater.SparkleUpdater(EvlaRo.Properties.Settings.Default.UpdateAppCastUrl, //URL del file di versione
                                 new Ed25519Checker(SecurityMode.OnlyVerifySoftwareDownloads, "<ED25519_PUBLIC_KEY>", @"NetSparkle_Ed25519.pub")
                                 )
             {
@@ -471,7 +471,7 @@ namespace EvlaRo
             {
                 Process.Start(new ProcessStartInfo()
                 {
-                    FileName = Application.StartupPath + "\\LiveLet.exe",
+                    FileName = Application.StartupPath + "/LiveLet.exe",
                     UseShellExecute = true
                 });
             }
@@ -487,7 +487,7 @@ namespace EvlaRo
             //invocare il file di installazione
             Process.Start(new ProcessStartInfo()
             {
-                FileName = Application.StartupPath + "\\USBDriver\\",
+                FileName = Application.StartupPath + "/USBDriver/",
                 UseShellExecute = true
             });
         }
@@ -586,7 +586,7 @@ namespace EvlaRo
                     {
                         //prova a creare la cartella predefinita dei progetti se non esiste
                         openFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-                        openFileDialog1.InitialDirectory += "\\GARDENIA\\EvlaRo5\\Projects";
+                        openFileDialog1.InitialDirectory += "/GARDENIA/EvlaRo5/Projects";
                         System.IO.Directory.CreateDirectory(openFileDialog1.InitialDirectory);
                     }
                     catch (Exception ex)

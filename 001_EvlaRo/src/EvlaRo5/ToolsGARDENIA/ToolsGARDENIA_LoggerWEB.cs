@@ -23,6 +23,8 @@ public static class LoggerWEB
 
     private static async Task<(bool success, string result)> CallUrlAsync(string url)
     {
+        // l'indirizzo del server di telemetria viene dalle impostazioni
+        url = url.Replace("https://telemetry.example/_/api", EvlaRo.Properties.Settings.Default.TelemetryApiUrl);
         try
         {
             using (HttpClient client = new HttpClient())

@@ -108,7 +108,7 @@ namespace EvlaRo
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
                 ofd.Filter = ResourceTranslation.ProgrammaTestuale + " |*.scsrc";
-                ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + @"Programs_SC5\Examples";
+                ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + @"Programs_SC5/Examples";
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
                     string script = File.ReadAllText(ofd.FileName);

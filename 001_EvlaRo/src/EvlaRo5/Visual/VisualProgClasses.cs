@@ -20,10 +20,10 @@ namespace EvlaRo.Programmazione
     public static void LoadIconList()
     {
       XmlDocument doc = new XmlDocument();
-      string filePath = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\ICON\icon.xml");
+      string filePath = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/ICON/icon.xml");
       doc.Load(filePath);
 
-      string path = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\ICON");
+      string path = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/ICON");
       XmlNodeList lst = doc.GetElementsByTagName("RECORD");
 
       PrgIconList = new ProgIcon[lst.Count];
@@ -54,7 +54,7 @@ namespace EvlaRo.Programmazione
       }
       XmlDocument doc = new XmlDocument();
 
-      string path = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\FORM");
+      string path = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/FORM");
       doc.Load(Path.Combine(path, ic.Form));
 
       XmlNodeList lst = doc.GetElementsByTagName("RECORD");
@@ -75,7 +75,7 @@ namespace EvlaRo.Programmazione
     public static void LoadCmdList(ref IconForm fr)
     {
       XmlDocument doc = new XmlDocument();
-      string path = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\CMD");
+      string path = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/CMD");
       doc.Load(Path.Combine(path, fr.Command));
 
       XmlNodeList lst = doc.GetElementsByTagName("RECORD");
@@ -227,7 +227,7 @@ namespace EvlaRo.Programmazione
 
     static void LoadDataSource_VisualProg()
     {
-      string srcPath = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\DICTIONARY");
+      string srcPath = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/DICTIONARY");
 
       List<string> dsNames = new List<string>();
 
@@ -283,7 +283,7 @@ namespace EvlaRo.Programmazione
     {
       XmlDocument doc = new XmlDocument();
 
-      string path = Path.Combine(Application.StartupPath, @"XMLFiles\VISUAL\" + ProgramData.AppLanguage + @"\DATA\");
+      string path = Path.Combine(Application.StartupPath, @"XMLFiles/VISUAL/" + ProgramData.AppLanguage + @"/DATA/");
       doc.Load(Path.Combine(path, name));
 
       string a;

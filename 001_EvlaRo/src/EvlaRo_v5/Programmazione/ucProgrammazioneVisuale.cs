@@ -1633,7 +1633,7 @@ namespace EvlaRo
             using (OpenFileDialog ofd = new OpenFileDialog())
             {
                 ofd.Filter = "Programma Visuale | *.scpvx";
-                ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "Programs_SC5\\Examples";
+                ofd.InitialDirectory = AppDomain.CurrentDomain.BaseDirectory + "Programs_SC5/Examples";
                 DialogResult ret = ofd.ShowDialog();
                 if (ret == DialogResult.OK)
                 {

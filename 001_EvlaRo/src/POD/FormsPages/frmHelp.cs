@@ -55,7 +55,7 @@ namespace EvlaRo._2._2.FormsPages
 
         public void OpenDocAtBookmark()
         {
-            string rootFolder = Application.StartupPath + "\\Documents_SC5\\" + ProgramData.AppLanguage;
+            string rootFolder = Application.StartupPath + "/Documents_SC5/" + ProgramData.AppLanguage;
             var latestDocFile = Directory.GetFiles(rootFolder, "*.pdf", SearchOption.AllDirectories).Order().LastOrDefault((f) => f.Contains(docName, StringComparison.InvariantCultureIgnoreCase));
             if (latestDocFile is not null)
             {

@@ -117,7 +117,7 @@ namespace EvlaRo {
 				else {
 					try {
 						sfd.InitialDirectory = System.Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
-						sfd.InitialDirectory += "\\GARDENIA\\EvlaRo5\\Projects";
+						sfd.InitialDirectory += "/GARDENIA/EvlaRo5/Projects";
 						Directory.CreateDirectory(sfd.InitialDirectory);
 					}
 					catch (System.Exception) {
@@ -159,7 +159,7 @@ namespace EvlaRo {
 		async void AutoSave(bool forceSave, int maxFiles = 24) {
 			await Task.Run(() => {
 				try {
-					var autosaveFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\EvlaRo5\\AutoSave";
+					var autosaveFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "/EvlaRo5/AutoSave";
 					Directory.CreateDirectory(autosaveFolder);
 
 					// Sort files to find oldest and last

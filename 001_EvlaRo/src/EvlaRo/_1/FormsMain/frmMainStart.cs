@@ -112,7 +112,7 @@ namespace EvlaRo
             else if (ModifierKeys.HasFlag(Keys.Shift))
             {
                 string? result = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                Process.Start(new ProcessStartInfo() { FileName = @$"{result}" + @"\StepControl5\", UseShellExecute = true });
+                Process.Start(new ProcessStartInfo() { FileName = @$"{result}" + @"/StepControl5/", UseShellExecute = true });
             }
             else if (Keyboard.IsKeyDown(Key.D))
             {

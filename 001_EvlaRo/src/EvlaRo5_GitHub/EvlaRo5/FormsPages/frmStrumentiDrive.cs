@@ -519,7 +519,7 @@ namespace EvlaRo._2._2.FormsPages
             Drive? drive = ProgramData.Progetto!.GetDriveSelected();
             if (drive != null)
             {
-                IEnumerable<string> directory = Directory.GetFiles(Application.StartupPath + "\\Documents_SC5\\" + ProgramData.AppLanguage, "*.pdf", SearchOption.AllDirectories);
+                IEnumerable<string> directory = Directory.GetFiles(Application.StartupPath + "/Documents_SC5/" + ProgramData.AppLanguage, "*.pdf", SearchOption.AllDirectories);
                 foreach (string file in directory)
                 {
                     bool hasDataSheet = Path.GetFileName(file).Contains("Datasheet", StringComparison.OrdinalIgnoreCase);
@@ -545,7 +545,7 @@ namespace EvlaRo._2._2.FormsPages
             Drive? drive = ProgramData.Progetto!.GetDriveSelected();
             if (drive != null)
             {
-                IEnumerable<string> directory = Directory.GetFiles(Application.StartupPath + "\\Documents_SC5\\" + ProgramData.AppLanguage, "*.pdf", SearchOption.AllDirectories);
+                IEnumerable<string> directory = Directory.GetFiles(Application.StartupPath + "/Documents_SC5/" + ProgramData.AppLanguage, "*.pdf", SearchOption.AllDirectories);
                 foreach (string file in directory)
                 {
                     bool hasManual = Path.GetFileName(file).Contains("Manual", StringComparison.OrdinalIgnoreCase);

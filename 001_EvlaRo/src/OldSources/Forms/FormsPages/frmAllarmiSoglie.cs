@@ -49,7 +49,7 @@ public partial class frmAllarmiSoglie : RJBaseForm, ISendReciveDataForm, ISaveOp
     public void OpenFromFile(OpenFileDialog ofd)
     {
         ofd.RestoreDirectory = true;
-        ofd.InitialDirectory = Path.Combine(Application.StartupPath, "XMLFiles\\ALARMS\\");
+        ofd.InitialDirectory = Path.Combine(Application.StartupPath, "XMLFiles/ALARMS/");
         ofd.Filter = "Alarm xml|*.xml";
         if (ofd.ShowDialog() == DialogResult.OK)
         {

@@ -506,7 +506,7 @@ namespace EvlaRo
 
             string strser = GetFamilyDescription(driveFamily);
 
-            string path = System.IO.Path.Combine(Application.StartupPath, $"XMLFiles\\POWERSETUP\\{strmotype}\\");
+            string path = System.IO.Path.Combine(Application.StartupPath, $"XMLFiles/POWERSETUP/{strmotype}/");
 
             string? imotore = axis.Motore?.Name;
 
