@@ -506,7 +506,7 @@ namespace EvlaRo
                         foreach (CommandData c in cd[i])
                         {
                             vd[i].FieldType.Items.Add(c.Data_field_type);
-                            if (c.SaveType != EditIcon.EditForm.EditCommand.EditData.FieldSaveType.Undefined)
+                            if (c.SaveType != global::EditIcon.EditForm.EditCommand.EditData.FieldSaveType.Undefined)
                             {
                                 al.Add(c.SaveType);
                             }

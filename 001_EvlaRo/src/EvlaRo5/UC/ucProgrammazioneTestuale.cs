@@ -156,7 +156,7 @@ namespace EvlaRo
                 lastValidCompilation = cr;
                 string[] code = cr.Result.Select(l => l.Compiled).ToArray();
                 var r = Compiler.BuildFromBin(code);
-                OfflineCheckSum = Compiler.CalculateProgramCheckSum(r.regProg);
+                OfflineCheckSum = Compiler.CalculateProgramCheckSum(r.Item4);
                 axis.CodeBin = String.Join("\r\n", code);
             }
             else

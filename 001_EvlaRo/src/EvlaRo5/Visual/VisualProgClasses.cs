@@ -372,7 +372,7 @@ namespace EvlaRo.Programmazione
     }
   }
 
-  public class VisualXmlParser
+  public partial class VisualXmlParser
   {
     public static void AssignField(XmlNodeList lst, string name, out string value)
     {

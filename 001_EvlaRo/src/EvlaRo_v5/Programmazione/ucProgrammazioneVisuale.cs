@@ -20,7 +20,7 @@ using System.Windows.Forms;
 using System.Xml;
 using ToolsGARDENIA;
 using static EvlaRo.Programmazione.VisualProgClasses;
-using static EvlaRo.Settings;
+using static EvlaRo.Properties.Settings;
 
 namespace EvlaRo
 {

@@ -21,7 +21,7 @@ public static class MILFormatter
 	{
 		// carico la lista dei comandi
 		MILCommands.Clear();
-		foreach (var cmd in ElencoIstruzioni.ListaIstruzioni)
+		foreach (var cmd in WelroBex.ElencoIstruzioni.ListaIstruzioni)
 		{
 			MILCommands.Add(cmd.Comando);
 		}

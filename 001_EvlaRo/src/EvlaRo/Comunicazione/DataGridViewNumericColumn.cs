@@ -1,0 +1,12 @@
+namespace EvlaRo
+{
+    /// <summary>
+    /// Colonna della griglia con celle numeriche (DataGridViewNumericUpDownCell)
+    /// </summary>
+    public class DataGridViewNumericColumn : DataGridViewColumn
+    {
+        public DataGridViewNumericColumn() : base(new DataGridViewNumericUpDownCell())
+        {
+        }
+    }
+}
