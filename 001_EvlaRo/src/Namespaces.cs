@@ -9,7 +9,6 @@ namespace EvlaRo._2._2.MapUserControls { }
 namespace EvlaRo._2._3.ChartControl { }
 namespace EvlaRo._2._4.ControlliAusiliari { }
 namespace EvlaRo._2._4.FormsProgrammazione { }
-namespace EvlaRo._2._5.ControlliAusiliari.ModBus { }
 namespace EvlaRo._2._5.Core { }
 namespace EvlaRo._2._5.StrumentiDiagnostica { }
 namespace EvlaRo._7._2_TreeAction_AutoExecute { }

@@ -1,5 +1,5 @@
 // Membri di .NET 8 usati dal programma che .NET Framework 4.8 non ha
-namespace System.Numerics
+namespace EvlaRo
 {
     internal static class BitOperations
     {
@@ -18,10 +18,7 @@ namespace System.Numerics
             return count;
         }
     }
-}
 
-namespace EvlaRo
-{
     internal static class TimeSpanPolyfill
     {
         extension(TimeSpan timeSpan)

@@ -133,7 +133,7 @@ namespace EvlaRo
                 graphics.FillRectangle(Brushes.White, rectangle);
 
                 // Draw rectangle with black border
-                graphics.DrawRectangle(blackPen, rectangle);
+                graphics.DrawRectangle(blackPen, Rectangle.Round(rectangle));
 
                 // Prepare the string to draw
                 if ((g.Value != null) && (g.Value != ""))

@@ -32,9 +32,9 @@ namespace EvlaRo
 
         private static Register? GetRegister(string name, bool refreshRequest) => ProgramData.Progetto.GetAxisSelected()?.GetRegister(name, refreshRequest);
 
-        private void RefreshCombo(ComboBox cb, string registerName)
+        private static void RefreshCombo(ComboBox cb, string registerName)
         {
-            if (ActiveControl != cb && GetRegister(registerName, true) is Register reg)
+            if (!cb.DroppedDown && GetRegister(registerName, true) is Register reg)
             {
                 int index = (int)reg.Online.Value;
                 cb.SelectedIndex = index < cb.Items.Count ? index : -1;

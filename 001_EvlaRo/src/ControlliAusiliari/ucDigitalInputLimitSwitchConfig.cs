@@ -42,11 +42,11 @@ namespace EvlaRo._2._5.ControlliAusiliari
             if (RDEFINPXLS != null)
             {
                 RDEFINPXLS.Online.RefreshRequest = true;
-                if (ActiveControl != cbIngressoOffline)
+                if (!cbIngressoOffline.DroppedDown)
                 {
                     cbIngressoOffline.SelectedIndex = ToIndex(RDEFINPXLS.Offline.Value);
                 }
-                if (ActiveControl != cbIngressoOnline)
+                if (!cbIngressoOnline.DroppedDown)
                 {
                     cbIngressoOnline.SelectedIndex = ToIndex(RDEFINPXLS.Online.Value);
                 }

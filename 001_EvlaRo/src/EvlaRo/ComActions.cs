@@ -22,7 +22,7 @@ namespace EvlaRo
             return register.WriteValue(value, useOnline: false);
         }
 
-        public static bool WriteValue(this WelroBex.Register register, decimal value, bool useOnline)
+        public static bool WriteValue(this WelroBex.Register register, decimal value, bool useOnline = true)
         {
             value = Math.Clamp(value, register.ValoreMinimo, register.ValoreMassimo);
 

@@ -488,7 +488,7 @@ namespace EvlaRo
         /// <summary>
         /// Controlla lo stop e/o spento degli assi connessi
         /// </summary>
-        internal bool CheckAxisStopppedDisabled(WelroBex.Axis axis, bool checkProgramStop, bool checkMotorDisable)
+        internal bool CheckAxisStopppedDisabled(WelroBex.Axis axis, bool checkProgramStop = true, bool checkMotorDisable = false)
         {
             if (axis == null)
                 return true;
@@ -512,7 +512,7 @@ namespace EvlaRo
         /// <summary>
         /// Controlla se un asse è in movimento verificando lo stato (programma running/stop, stato motor)
         /// </summary>
-        internal bool IsAnyAxisStopppedDisabled(WelroBex.Drive drive, bool checkStop, bool checkDisable)
+        internal bool IsAnyAxisStopppedDisabled(WelroBex.Drive drive, bool checkStop = true, bool checkDisable = false)
         {
             var curAxis = ProgramData.Progetto.GetAxisSelected();
             foreach (var a in drive.Axes)
@@ -532,7 +532,7 @@ namespace EvlaRo
         /// <summary>
         /// Effettua il reset del driver
         /// </summary>
-        internal bool ResetDrive(WelroBex.Drive drive, bool allAxis)
+        internal bool ResetDrive(WelroBex.Drive drive, bool allAxis = true)
         {
             if (drive == null)
                 return false;
@@ -623,7 +623,7 @@ namespace EvlaRo
         /// <summary>
         /// Effettua lo stop del programma in un'asse specifico e facoltativamente puo resettare il puntatore delle istruzioni programma
         /// </summary>
-        internal bool StopProgramInAxis(WelroBex.Axis axis, bool resetProgramCounter)
+        internal bool StopProgramInAxis(WelroBex.Axis axis, bool resetProgramCounter = false)
         {
             return axis.WriteRegisterOnlineSYNC("Rprgrunmode", 0) && (!resetProgramCounter || axis.WriteRegisterOnlineSYNC("Rprgcnt", 0));
         }

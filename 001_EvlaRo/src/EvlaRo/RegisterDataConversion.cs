@@ -5,7 +5,7 @@ namespace EvlaRo
 {
     public static class RegisterDataConversion
     {
-        public static IPAddress RegistersToIP(Register regIP_1_0, Register regIP_3_2, bool useOnlineValues)
+        public static IPAddress RegistersToIP(Register regIP_1_0, Register regIP_3_2, bool useOnlineValues = false)
         {
             UInt32 IPUint = 0;
             if (useOnlineValues)

@@ -149,7 +149,11 @@ namespace WelroBex
             CANBAUD,
             PROFIBUSBAUD,
             HALFIP,
-            MACADDRES
+            MACADDRES,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            Numeric = NUMERIC, Baud = SERIALBAUD, DataBit = SERIALPARITY, Endianess = ENDIANESS,
+            IO_Debounce = CANBAUD, IO_Canbus = PROFIBUSBAUD, IP = HALFIP, Mac = MACADDRES
         }
 
         /// <summary>
@@ -161,6 +165,11 @@ namespace WelroBex
             Int16,         // 1 Word
             UInt32,      // 2 Word Unsigned
             Int32,      // 2 Word
+
+            // Stessi valori con i nomi usati dai chiamanti
+            Unsigned16Bit = UInt16, Signed16Bit = Int16, Unsigned32Bit = UInt32, Signed32Bit = Int32,
+            U16 = UInt16, S16 = Int16, U32 = UInt32, S32 = Int32, e_short = Int16, uint32 = UInt32, int32 = Int32,
+            HEX16 = UInt16, DEC16 = Int16, DEC32 = UInt32, HEX32 = Int32
         }
 
         /// <summary>
@@ -180,7 +189,10 @@ namespace WelroBex
         {
             ReadOnly = 0,
             WriteOnly = 1,
-            ReadWrite = 2
+            ReadWrite = 2,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            R = ReadOnly, W = WriteOnly, None = ReadOnly
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace WelroBex
             return regToReturn;
         }
 
-        public static RegisterValuesOnly FromRegister(Register reg, bool useOnline, int? bitIndex = null)
+        public static RegisterValuesOnly FromRegister(Register reg, bool useOnline = false, int? bitIndex = null)
         {
             return new RegisterValuesOnly
             {

@@ -174,7 +174,7 @@ namespace WelroBex
         /// Ritorna l'XML pronto per l'esportazione sotto forma di stringa
         /// </summary>
         /// <returns></returns>
-        public string GetXml()
+        public string GetXml(bool withLastOpenFormIndex = true)
         {
             try
             {
@@ -193,7 +193,7 @@ namespace WelroBex
                     w.WriteElementString("Path", Path);
                     w.WriteElementString("SelectedDriveIndex", SelectedDriveIndex.ToString());
                     w.WriteElementString("SelectedAxisIndex", SelectedAxisIndex.ToString());
-                    w.WriteElementString("LastOpenFormIndex", LastOpenFormIndex.ToString());
+                    if (withLastOpenFormIndex) w.WriteElementString("LastOpenFormIndex", LastOpenFormIndex.ToString());
                     w.WriteElementString("ShowingDriveFunctionality", ShowingDriveFunctionality.ToString());
 
                     //Salvo tutti i drive
@@ -224,13 +224,13 @@ namespace WelroBex
         /// </summary>
         /// <param name="fileName">Percorso completo con estensione xml</param>
         /// <returns>True se non ci sono errori</returns>
-        public bool SaveToFile(string fileName, bool updatePath = true)
+        public bool SaveToFile(string fileName, bool updatePath = true, bool withLastOpenFormIndex = true)
         {
             try
             {
                 if(updatePath)
                     Path = fileName;
-                string xmlContent = GetXml();
+                string xmlContent = GetXml(withLastOpenFormIndex);
                 if (xmlContent == null) return false;
                 System.IO.File.WriteAllText(fileName, xmlContent);
             }

@@ -40,7 +40,10 @@ namespace WelroBex
       /// <summary>5206</summary>
       _5206 = 8,
       /// <summary>6001</summary>
-      _6001 = 9
+      _6001 = 9,
+
+      // Stessi valori con i nomi usati dai chiamanti
+      SMD1104 = _1104, SMD1204 = _1204, SMD2204 = _2204, SMD5106 = _5106, SMD5206 = _5206, SMD6001 = _6001
     }
 
     /// <summary>
@@ -84,7 +87,10 @@ namespace WelroBex
       /// <summary>Connessione Profinet</summary>
       ProfinetIRT = 6,
       /// <summary>Connessione Ethernet/IP</summary>
-      EthernetIP = 7
+      EthernetIP = 7,
+
+      // Stessi valori con i nomi usati dai chiamanti
+      EtherNetIP = EthernetIP, Profinet = ProfinetIRT
     }
 
     /// <summary>
@@ -99,7 +105,11 @@ namespace WelroBex
       /// <summary>Firmware Versione 6</summary>
       FW_06_XX = 6,
       /// <summary>Firmware Versione 7</summary>
-      FW_07_XX = 7
+      FW_07_XX = 7,
+
+      // Stessi valori con i nomi usati dai chiamanti
+      None = FW_Unknown, FIRMWARE_5 = FW_05_XX_Or_Less,
+      V05xx = FW_05_XX_Or_Less, V06xx = FW_06_XX, V07xx = FW_07_XX, Fw5 = FW_05_XX_Or_Less, Fw6 = FW_06_XX, Fw7 = FW_07_XX
     }
 
     public enum EnumEncoderType
@@ -108,6 +118,9 @@ namespace WelroBex
       ENC2 = 1,
       ENC3 = 2,
       ABS = 3,
+
+      // Stessi valori con i nomi usati dai chiamanti
+      INC_1024_SQUARE = ENC1, INC_2048_SQUARE = ENC2, INC_4096_SQUARE = ENC3, ABS_2048_MULTI = ABS
     }
 
     public enum EnumEncoderCapability
@@ -115,7 +128,10 @@ namespace WelroBex
       NONE,
       INC,
       ABS,
-      UNI
+      UNI,
+
+      // Stessi valori con i nomi usati dai chiamanti
+      BOTH = UNI
     }
 
 

@@ -20,7 +20,7 @@ namespace WelroBex
     {
       List<Encoder> retValue = new List<Encoder>();
 
-      string encoderFileDir = Path.Combine(Application.StartupPath, "XMLFiles\\ENCODERS\\");
+      string encoderFileDir = Path.Combine(Application.StartupPath, "XMLFiles/ENCODERS/");
       if (Directory.Exists(encoderFileDir))
       {
         foreach (string file in Directory.GetFiles(encoderFileDir, "*.xml", SearchOption.AllDirectories))

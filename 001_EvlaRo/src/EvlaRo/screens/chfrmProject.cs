@@ -828,7 +828,7 @@ namespace EvlaRo
         /// Changes the currently visible form inside of the project main form (Cambia la pagina di progetto visualizzata)
         /// </summary>
         /// <param name="pageType">Form type to be instantiated</param>
-        public Form SetFunctionPage(PageType pageType, Button? button)
+        public Form SetFunctionPage(PageType pageType, Button? button = null)
         {
             //Memorizzo l'indice di riga del pulsante funzione che ha eseguito il comando (CAN, allarmi ecc..) così quando faccio il salvataggio del progetto tengo traccia di essa
             int lastOpenFormIndex = -1;

@@ -23,7 +23,7 @@ namespace EvlaRo
         private int totalToProcess;
         private bool wasOnline = false;
         private bool closingAbort = false;
-        public frmTransfer(string msg, RegistersOperation registerOperation, ProgramOperation programOperation, bool saveEEPROM = false)
+        public frmTransfer(string msg, RegistersOperation registerOperation = RegistersOperation.None, ProgramOperation programOperation = ProgramOperation.None, bool saveEEPROM = false)
         {
             InitializeComponent();
             DisableFadeInEffect = true;

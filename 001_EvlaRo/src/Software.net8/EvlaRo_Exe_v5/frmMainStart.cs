@@ -111,7 +111,7 @@ namespace EvlaRo {
 		}
 
 		private void salvaProgettoConNomeToolStripMenuItem_Click(object sender, EventArgs e) {
-			using (SaveFileDialog sfd = new SaveFileDialog()) {
+			using (System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog()) {
 				if (Directory.Exists(Settings.Default.PrjDir))
 					sfd.InitialDirectory = Settings.Default.PrjDir;
 				else {
@@ -356,9 +356,9 @@ namespace EvlaRo {
 
 
 						if (axisSelected != null) {
-							var reg = axisSelected.GetRegister(nameof(DrivePowerBridgeAxis.Ralarm32), throwExceptionIfNotExist: true)
+							var reg = axisSelected.GetRegister(nameof(DrivePowerBridgeAxis.Ralarm32))
 								??
-								axisSelected.GetRegister(nameof(DrivePowerBridgeAxis.Ralarm), throwExceptionIfNotExist: true);
+								axisSelected.GetRegister(nameof(DrivePowerBridgeAxis.Ralarm));
 							if (reg != null) {
 								alarmsBits = reg.GetOnlineValue();
 							}

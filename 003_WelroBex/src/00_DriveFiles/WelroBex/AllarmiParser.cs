@@ -20,7 +20,7 @@ namespace WelroBex
         public static List<AllarmiImpostazioni> ReadElencoAllarmiImpostazioni()
         {
             List<AllarmiImpostazioni> resultList = new List<AllarmiImpostazioni>();
-            string folder = Path.Combine(Application.StartupPath, @"XMLFiles\ALARMS\");
+            string folder = Path.Combine(Application.StartupPath, @"XMLFiles/ALARMS/");
             if (Directory.Exists(folder))
             {
                 string[] motorFiles = Directory.GetFiles(folder, "*.xml", SearchOption.AllDirectories);

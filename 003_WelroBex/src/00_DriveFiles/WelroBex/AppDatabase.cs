@@ -21,7 +21,7 @@ namespace WelroBex
 
         public static void LoadResources()
         {
-            string databaseFolder = Path.Combine(Application.StartupPath, @"XMLFiles\DATABASE");
+            string databaseFolder = Path.Combine(Application.StartupPath, @"XMLFiles/DATABASE");
             DatabaseRegistri = Register.LoadAllRegistersFromXml(Path.Combine(databaseFolder, "REGISTERS_Database.xml"));
             DatabaseVariabili = Variable.LoadVariablesFromFile(Path.Combine(databaseFolder, "VARIABLES_Database.xml"));
 

@@ -17,7 +17,7 @@ namespace WelroBex
             List<Motore> newElencoMotori = new List<Motore>();
 
 
-            string intestazione = Path.Combine(Application.StartupPath, "XMLFiles\\MOTORS\\");
+            string intestazione = Path.Combine(Application.StartupPath, "XMLFiles/MOTORS/");
             if (Directory.Exists(intestazione))
             {
                 foreach (string files in Directory.GetFiles(intestazione, "*.xml", SearchOption.AllDirectories))

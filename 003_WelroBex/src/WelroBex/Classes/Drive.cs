@@ -1,4 +1,4 @@
-using DriveDefinition;
+using static WelroBex.DriveDefinition;
 using ModBusGARDENIA;
 using System;
 using System.Collections.Generic;
@@ -20,6 +20,9 @@ namespace WelroBex
             ModbusTCP   = 4, //Modbus TCP
             Ethercat    = 5, //Ethercat
             EthernetIP  = 6, //Ethernet IP
+
+            // Stessi valori con i nomi usati dai chiamanti
+            ModBus = ModbusRTU, CAN = CANopen, Profibus = ProfibusDP, Profinet = ProfinetIRT, EtherNet = ModbusTCP,
         }
 
         public Drive(
@@ -173,7 +176,7 @@ namespace WelroBex
                     }
                     else if (subnode.Name == "IPAddress")
                     {
-                        IPAddressGARDENIA.TryParse(subnode.InnerText, ref ip);
+                        IPAddressGARDENIA.TryParse(subnode.InnerText, out ip);
                         drive.ParametriConnessione.IPAddressGARDENIA = ip;
                     }
                     else if (subnode.Name == "IPPort")
@@ -188,8 +191,8 @@ namespace WelroBex
                     }
                     else if (subnode.Name == "RS232BaudRate")
                     {
-                        ushort tmp = 0;
-                        ushort.TryParse(subnode.InnerText, out tmp);
+                        uint tmp = 0;
+                        uint.TryParse(subnode.InnerText, out tmp);
                         drive.ParametriConnessione.BaudRate = (RS232BaudRate)tmp;
                     }
                     else if (subnode.Name == "RS232Parity")

@@ -18,7 +18,6 @@ using RJCodeUI_M1.RJForms;
 using RJCodeUI_M1.Settings;
 using EvlaRo._2._3.ChartControl;
 using EvlaRo._2._4.ControlliAusiliari;
-using EvlaRo._2._5.ControlliAusiliari.ModBus;
 
 namespace EvlaRo._2._2.FormsPages
 {

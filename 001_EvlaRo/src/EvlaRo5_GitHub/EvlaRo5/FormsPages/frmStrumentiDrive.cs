@@ -237,7 +237,7 @@ namespace EvlaRo._2._2.FormsPages
 
             if (RJMessageBox.ShowYesNo(ResourceTranslation.EseguireIlRiavvioDelDrive) == DialogResult.Yes)
             {
-                _ = ProgramData.BackgroundCommunication!.SetBackComToStop();
+                ProgramData.BackgroundCommunication!.SetBackComToStop();
 
                 Axis? selectedAxis = ProgramData.Progetto!.GetAxisSelected();
                 if (selectedAxis != null)
@@ -394,7 +394,7 @@ namespace EvlaRo._2._2.FormsPages
                     bool downloadedProfinetName = false;
 
                     // Ferma il funzionamento di tutti gli assi
-                    _ = ProgramData.ComandiComunicazione!.HaltAllAxis(drive);
+                    ProgramData.ComandiComunicazione!.HaltAllAxis(drive);
                     Thread.Sleep(500);
 
                     if (driveUpload.ModelString != drive.ModelString)
@@ -613,7 +613,7 @@ namespace EvlaRo._2._2.FormsPages
             {
                 return;
             }
-            _ = ProgramData.Disconnetti();
+            ProgramData.Disconnetti();
             Thread.Sleep(100);
 
             using (OpenFileDialog openFileDialog = new())

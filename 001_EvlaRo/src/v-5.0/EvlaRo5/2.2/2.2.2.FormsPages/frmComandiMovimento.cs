@@ -310,9 +310,9 @@ public class frmComandiMovimento : RJBaseForm, IDetachableForm
             Register? rAlarm32 = axisSelected.GetRegister("Ralarm32");
             if (rAlarm32 is null) rAlarm32 = axisSelected.GetRegister("Ralarm");
             var val32 = rAlarm32.GetOnlineValue();
-            var Count32 = System.Numerics.BitOperations.PopCount((uint)val32);
+            var Count32 = EvlaRo.BitOperations.PopCount((uint)val32);
             string Count32Out = Count32 > 1 ? $" +[{Count32 - 1}]" : "";
-            var s32 = AllarmiMessaggi.GetMessaggioAllarme(System.Numerics.BitOperations.TrailingZeroCount((uint)val32), ProgramData.Progetto.GetDriveSelected().PresetDrive.DriveMotorType);
+            var s32 = AllarmiMessaggi.GetMessaggioAllarme(EvlaRo.BitOperations.TrailingZeroCount((uint)val32), ProgramData.Progetto.GetDriveSelected().PresetDrive.DriveMotorType);
             btnAllarmi.Text = val32 == 0 ? ResourceTranslation.Allarmi : s32 + " " + Count32Out;
             btnAllarmi.BackColor = val32 == 0 ? Deactive : Delete;
         }

@@ -1,0 +1,9 @@
+namespace ToolsGARDENIA
+{
+    /// <summary>
+    /// Funzioni di utilità JSON
+    /// </summary>
+    public static class JsonHelper
+    {
+    }
+}
