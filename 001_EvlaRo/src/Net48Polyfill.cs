@@ -25,5 +25,41 @@ namespace EvlaRo
         {
             public double TotalMicroseconds => timeSpan.Ticks / 10.0;
         }
+
+        extension(TimeSpan)
+        {
+            public static TimeSpan operator *(TimeSpan timeSpan, double factor) => TimeSpan.FromTicks((long)Math.Round(timeSpan.Ticks * factor));
+
+            public static TimeSpan operator *(double factor, TimeSpan timeSpan) => timeSpan * factor;
+        }
+    }
+
+    internal static class EnumPolyfill
+    {
+        extension(Enum)
+        {
+            public static string? GetName<T>(T value) where T : struct, Enum => Enum.GetName(typeof(T), value);
+        }
+    }
+
+    internal static class CultureInfoPolyfill
+    {
+        extension(System.Globalization.CultureInfo)
+        {
+            /// <summary>
+            /// Con predefinedOnly false un nome non predefinito (es. "en-EN") dà la cultura della sua lingua
+            /// </summary>
+            public static System.Globalization.CultureInfo GetCultureInfo(string name, bool predefinedOnly)
+            {
+                try
+                {
+                    return System.Globalization.CultureInfo.GetCultureInfo(name);
+                }
+                catch (System.Globalization.CultureNotFoundException) when (!predefinedOnly)
+                {
+                    return System.Globalization.CultureInfo.GetCultureInfo(name.Split('-')[0]);
+                }
+            }
+        }
     }
 }

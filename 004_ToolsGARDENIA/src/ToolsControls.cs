@@ -22,7 +22,7 @@ namespace ToolsGARDENIA
         /// <summary>
         /// Controlli della collezione, anche annidati se recursive
         /// </summary>
-        public static List<Control> ToList(Control.ControlCollection controls, bool recursive)
+        public static List<Control> ToList(this Control.ControlCollection controls, bool recursive)
         {
             List<Control> list = new();
             foreach (Control c in controls)
@@ -33,7 +33,7 @@ namespace ToolsGARDENIA
             return list;
         }
 
-        public static IEnumerable<Control> Where(Control.ControlCollection controls, Func<Control, bool> predicate, bool recursive)
+        public static IEnumerable<Control> Where(this Control.ControlCollection controls, Func<Control, bool> predicate, bool recursive)
         {
             return ToList(controls, recursive).Where(predicate);
         }

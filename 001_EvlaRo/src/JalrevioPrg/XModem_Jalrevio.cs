@@ -382,9 +382,9 @@ namespace Jalrevio
                 serial.PortName = strTarget;
                 serial.BaudRate = i32Baudrate;
                 serial.Handshake = Handshake.None;
-                serial.Parity = Parity.None;
+                serial.Parity = System.IO.Ports.Parity.None;
                 serial.DataBits = 8;
-                serial.StopBits = StopBits.One;
+                serial.StopBits = System.IO.Ports.StopBits.One;
                 serial.ReadTimeout = -1;
                 serial.WriteTimeout = -1;
                 serial.ReceivedBytesThreshold = 1;
