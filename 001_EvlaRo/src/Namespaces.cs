@@ -1,5 +1,4 @@
 // Spazi dei nomi importati dai file del programma che non contengono tipi propri
-namespace EvlaRo._1.FormsMain { }
 namespace EvlaRo._2._2.FormsPages.DriveParameters { }
 namespace EvlaRo._2._2.FormsPages.FormSettingsMovmentParameter { }
 namespace EvlaRo._2._2.FormsPages.JALREVIO { }
@@ -8,8 +7,6 @@ namespace EvlaRo._2._2.Helpers { }
 namespace EvlaRo._2._2.MapUserControls { }
 namespace EvlaRo._2._3.ChartControl { }
 namespace EvlaRo._2._4.ControlliAusiliari { }
-namespace EvlaRo._2._4.FormsProgrammazione { }
-namespace EvlaRo._2._5.Core { }
 namespace EvlaRo._2._5.StrumentiDiagnostica { }
 namespace EvlaRo._7._2_TreeAction_AutoExecute { }
 namespace EvlaRo.Analysis { }
@@ -18,7 +15,6 @@ namespace EvlaRo.Design { }
 namespace EvlaRo.DriveServices { }
 namespace EvlaRo.Forms { }
 namespace EvlaRo.FormsPages { }
-namespace EvlaRo.GUI.Tools { }
 namespace EvlaRo.Riclassificazione { }
 namespace EvlaRo.Traduction { }
 namespace EvlaRo.Utility { }

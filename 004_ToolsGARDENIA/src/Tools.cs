@@ -112,9 +112,10 @@ namespace ToolsGARDENIA
 
         public static bool GetBit(this int value, int bitIndex) => GetBit((decimal)value, bitIndex);
 
-        public static int SetBit(this int value, int bitIndex, bool bitValue) => (int)SetBit((decimal)value, bitIndex, bitValue);
-
-        public static ushort SetBit(ushort value, int bitIndex, bool bitValue) => (ushort)SetBit((decimal)value, bitIndex, bitValue);
+        public static T SetBit<T>(this T value, int bitIndex, bool bitValue) where T : struct, IConvertible
+        {
+            return (T)Convert.ChangeType(SetBit(value.ToDecimal(null), bitIndex, bitValue), typeof(T));
+        }
 
         /// <summary>
         /// Compone un valore binario dai bit passati: il primo è il bit 0
