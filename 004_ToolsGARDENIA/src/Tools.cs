@@ -112,6 +112,8 @@ namespace ToolsGARDENIA
 
         public static bool GetBit(this int value, int bitIndex) => GetBit((decimal)value, bitIndex);
 
+        public static bool GetBit(this ushort value, int bitIndex) => GetBit((decimal)value, bitIndex);
+
         public static T SetBit<T>(this T value, int bitIndex, bool bitValue) where T : struct, IConvertible
         {
             return (T)Convert.ChangeType(SetBit(value.ToDecimal(null), bitIndex, bitValue), typeof(T));
@@ -156,7 +158,7 @@ namespace ToolsGARDENIA
         /// </summary>
         public static IEnumerable<T> SortEnum<T>() where T : struct, Enum
         {
-            return Enum.GetValues(typeof(T)).Cast<T>().OrderBy(v => Convert.ToInt64(v));
+            return Enum.GetValues(typeof(T)).Cast<T>().Distinct().OrderBy(v => Convert.ToInt64(v));
         }
     }
 }

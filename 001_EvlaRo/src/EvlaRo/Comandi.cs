@@ -306,7 +306,7 @@ namespace EvlaRo
             List<WelroBex.RegisterValuesOnly> regs = new List<WelroBex.RegisterValuesOnly>();
 
             var axis = ProgramData.Progetto.GetAxisSelected();
-            var driveRegisters = axis.GetAllRegisters().OrderBy(r => r.Online.IdMbAddr).Where(r => (r is not WelroBex.Variable) && r.Visibile && r.TransferRequired && r.AccessoDato != WelroBex.Register.AccessoDatoEnum.W);
+            var driveRegisters = axis.GetAllRegisters().OrderBy(r => r.Online.IdMbAddr).Where(r => (r is not WelroBex.Variable) && r.Visibile && r.TransferRequired && r.AccessoDato != WelroBex.Register.EnumDataPermission.W);
 
             int i = 0;
             foreach (WelroBex.Register reg in driveRegisters)

@@ -41,6 +41,47 @@ namespace WelroBex
             OPEN_LOOP_PWM,
             [Description("CLOSED_LOOP_ARMATURE")]
             CLOSED_LOOP_ARMATURE,
+
+            // Modi con nomi propri dei chiamanti, senza corrispondente sopra: valori liberi oltre i modi del registro
+            ENTRYD = 17, ENTRYQ, POSITION_TABLE, POSITION_PVT, RS232, RS485, CANOPEN, FIELDBUS, ETHERCAT,
+            INCREMENTAL_START, POSITION_VELOCITY, POSITION_VELOCITY_ANGULAR, INCREMENTAL_START_VELOCITY,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            OFF = NOT_CONFIGURED, TORQUE = CLOSED_LOOP_TORQUE, SPEED = SMART_LOOP_SPEED, POSITION = SMART_LOOP_POSITION
         }
+
+        /// <summary>
+        /// Modo di avvio (registro Rstrtmode, valori di AxisStartModeDefinition.EnumStartModes)
+        /// </summary>
+        public enum EnumMR_RESTART
+        {
+            FREE_RUNNING = (int)AxisStartModeDefinition.EnumStartModes.ENABLE_DRIVE,
+            POSITIONING = (int)AxisStartModeDefinition.EnumStartModes.RUN_PROGRAM
+        }
+
+        /// <summary>
+        /// Funzione di movimento di un ingresso digitale (registri Rfuni, 0 = nessuna funzione)
+        /// </summary>
+        public enum EnumMR_MOTION { INDEXER = 1 }
+
+        /// <summary>
+        /// Funzione di segnalazione di un ingresso digitale (registri Rfuni, 0 = nessuna funzione)
+        /// </summary>
+        public enum EnumMR_SIGNALS_ST { MOVING = 1 }
+
+        /// <summary>
+        /// Funzione dell'uscita digitale 0 (registro Rfuno0, 0 = nessuna funzione)
+        /// </summary>
+        public enum EnumMR_ASK_OUT0 { END_OF_MOTION = 1 }
+
+        /// <summary>
+        /// Funzione dell'uscita digitale 6 (registro Rfuno6, 0 = nessuna funzione)
+        /// </summary>
+        public enum EnumMR_ASK_OUT6 { END_OF_MOTION = 1 }
+
+        /// <summary>
+        /// Modo di funzionamento dell'encoder esterno (registri Rextencmode / Renc2mode, 0 = conteggio normale)
+        /// </summary>
+        public enum EnumEA_OPERATING_MODE { NO_CONTROL = 0 }
     }
 }

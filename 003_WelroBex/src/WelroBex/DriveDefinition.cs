@@ -42,8 +42,13 @@ namespace WelroBex
       /// <summary>6001</summary>
       _6001 = 9,
 
+      /// <summary>Famiglie di altre linee di prodotto nominate dai chiamanti (nessun codice qui sopra)</summary>
+      GARDENIA_SC = 10, GARDENIA_SP = 11, GARDENIA_SPS = 12, GARDENIA_CAN = 13, GARDENIA_CAP = 14, GARDENIA_CE = 15, GARDENIA_DSP = 16,
+      N315L = 17, N710L = 18, SMD6004 = 19,
+
       // Stessi valori con i nomi usati dai chiamanti
-      SMD1104 = _1104, SMD1204 = _1204, SMD2204 = _2204, SMD5106 = _5106, SMD5206 = _5206, SMD6001 = _6001
+      SMD1104 = _1104, SMD1204 = _1204, SMD2204 = _2204, SMD5106 = _5106, SMD5206 = _5206, SMD6001 = _6001,
+      SC4Digital_FOC_1 = GARDENIA_DSP
     }
 
     /// <summary>
@@ -54,7 +59,11 @@ namespace WelroBex
       /// <summary>60 Vdc</summary>
       Low = 0,
       /// <summary>120 Vdc</summary>
-      High = 1
+      High = 1,
+      /// <summary>48 Vac / 80 V</summary>
+      V48AC_80V = 2,
+      /// <summary>48 Vac / 220 V</summary>
+      V48AC_220V = 3
     }
 
     /// <summary>
@@ -65,7 +74,9 @@ namespace WelroBex
       /// <summary>"Indexer Dedicated"</summary>
       Indexer = 0,
       /// <summary>Step Direction</summary>
-      StepDirection = 1
+      StepDirection = 1,
+      /// <summary>Drive speciale (solo modo avanzato, senza bus di campo)</summary>
+      emsSpecial = 2
     }
 
     /// <summary>
@@ -88,6 +99,8 @@ namespace WelroBex
       ProfinetIRT = 6,
       /// <summary>Connessione Ethernet/IP</summary>
       EthernetIP = 7,
+      /// <summary>Ethernet/IP e Profinet insieme</summary>
+      Both = 8,
 
       // Stessi valori con i nomi usati dai chiamanti
       EtherNetIP = EthernetIP, Profinet = ProfinetIRT

@@ -33,7 +33,24 @@ namespace WelroBex
             STO_OUT = 16384,
 
             STEP = 32768,
-            DIR = 65536
+            DIR = 65536,
+
+            // Ingressi con funzione dedicata (Start ... BRK: bit 2-7 di Rlsi), finecorsa da ingresso, hard start
+            Digital_In_Start = 1 << 17,
+            Digital_In_Stop = 1 << 18,
+            Digital_In_Fault_Reset = 1 << 19,
+            Digital_In_Modbus_Start = 1 << 20,
+            Digital_In_Mem_Reset = 1 << 21,
+            Digital_In_BRK_Relay_Monitor = 1 << 22,
+            Digital_In_LS_Input = 1 << 23,
+            Digital_In_LS_Input_BLS = 1 << 24,
+            Digital_In_LS_Input_FLS = 1 << 25,
+            Digital_In_HardStart_Enable = 1 << 26,
+            Digital_In_HardStart_High_Low = 1 << 27,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            Digital_Input = InputDigital, Digital_Output = OutputDigital, Analog_Input = InputAnalog, Analog_Output = OutputAnalog,
+            Digital_In_Fixed_FLS = FLS, Digital_In_Fixed_BLS = BLS
         }
 
         public IOCapability(EnumIOCapability capability, int? index = null, int axisIndex = 0)

@@ -194,7 +194,7 @@ namespace EvlaRo._2._2.FormsPages
 
                 foreach (AxisHomeDefinition.EnumHomeModes val in Enum.GetValues<AxisHomeDefinition.EnumHomeModes>())
                 {
-                    if (val <= AxisHomeDefinition.EnumHomeModes.BushingWithControlledFeedback)
+                    if (val <= AxisHomeDefinition.EnumHomeModes.Sul_Posto)
                     {
                         string desc = AxisHomeDefinition.GetHomingDescription(val);
                         KeyValuePair<AxisHomeDefinition.EnumHomeModes, string> item = new(val, desc);

@@ -396,7 +396,7 @@ namespace EvlaRo._2._2.FormsPages
                     {
                         var regIndex = axisSelected.GetRegister("Rscopebuffer");
                         regIndex.WriteValue((decimal)readOffset, true);
-                        regIndex.ReadValue();
+                        regIndex.ReadRegisterOnlineSYNC();
                         var data = new short[regCount];
                         ushort Exception = 0x0000;
                         ProgramData.ComandiComunicazione.Drive_Read_N_Reg16(regIndex.Online.IdMbAddr, regCount, ref data, ref Exception);

@@ -9,6 +9,23 @@ namespace WelroBex
 {
     public class Axis
     {
+        /// <summary>
+        /// Indici dei bit del registro di stato Rstsflg
+        /// </summary>
+        public static class BitStatoFlag
+        {
+            public const int DriveOutputVoltageEnabledFlag_s0 = 0;
+        }
+
+        /// <summary>
+        /// Indici dei bit del registro di stato programma Rstsprg
+        /// </summary>
+        public static class BitStatoProgramma
+        {
+            public const int RunBit_s0 = 0;
+            public const int TaskStart_s1 = 1;
+        }
+
         public Axis()
         {
         }

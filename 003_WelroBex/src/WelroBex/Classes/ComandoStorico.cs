@@ -176,7 +176,10 @@ namespace WelroBex
             UNKNOWN_29 = 0x1d,
             UNKNOWN_30 = 0x1e,
             UNKNOWN_31 = 0x1f,
-            UNKNOWN_32 = 0x20
+            UNKNOWN_32 = 0x20,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            Undefined = INVALID
         }
 
         public enum EnumTipoComando : int

@@ -20,6 +20,7 @@ namespace WelroBex
             ModbusTCP   = 4, //Modbus TCP
             Ethercat    = 5, //Ethercat
             EthernetIP  = 6, //Ethernet IP
+            None        = -1, //Nessun protocollo
 
             // Stessi valori con i nomi usati dai chiamanti
             ModBus = ModbusRTU, CAN = CANopen, Profibus = ProfibusDP, Profinet = ProfinetIRT, EtherNet = ModbusTCP,

@@ -44,6 +44,8 @@ namespace WelroBex
             [Display(Order = 9)]
             Ballerino = 313,
 
+            // Stessi valori con i nomi usati dai chiamanti
+            NONE = Default,
         }
 
         /// <summary>

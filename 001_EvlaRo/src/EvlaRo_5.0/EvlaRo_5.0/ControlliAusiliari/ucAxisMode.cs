@@ -20,7 +20,7 @@ namespace EvlaRo._2._3.ControlliAusiliari
         [Browsable(true)]
         public event EventHandler ControlClicked;
 
-        public void SetMode(AxisModes.EnumFunctionMode? functionMode, AxisModes.EnumControlMode? controlMode)
+        public void SetMode(AxisModes.EnumFunctionMode? functionMode = null, AxisModes.EnumControlMode? controlMode = null)
         {
             updating = true;
             if (functionMode != null)

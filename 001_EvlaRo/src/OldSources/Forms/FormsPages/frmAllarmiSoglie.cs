@@ -56,7 +56,7 @@ public partial class frmAllarmiSoglie : RJBaseForm, ISendReciveDataForm, ISaveOp
             Axis asseSelected = ProgramData.Progetto.GetAxisSelected();
             if (asseSelected != null)
             {
-                AllarmiPreset registriLetti = AllarmiParser.LeggiFileAllarmiImpostazioni(ofd.FileName);
+                AllarmiImpostazioni registriLetti = AllarmiParser.LeggiFileAllarmiImpostazioni(ofd.FileName);
                 foreach (RegisterValuesOnly valoreReg in registriLetti.RegisterValues)
                 {
                     Register regTrovato = asseSelected.GetRegister(valoreReg.Name, false);

@@ -214,7 +214,10 @@ namespace WelroBex
             /// <summary>
             /// Modalità di controllo anello aperto
             /// </summary>
-            OPEN_LOOP = 3
+            OPEN_LOOP = 3,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            None = NONE, Unknown = NONE, Smart = SMART_MODE, EasySmart = SMART_MODE, ClosedLoop = CLOSED_LOOP, OpenLoop = OPEN_LOOP
         }
 
         /// <summary>
@@ -241,7 +244,22 @@ namespace WelroBex
             /// <summary>
             /// Modalità di funzionamento STEP e DIREZIONE
             /// </summary>
-            STEP_DIR = 4
+            STEP_DIR = 4,
+            /// <summary>
+            /// Modalità di funzionamento a doppia velocità
+            /// </summary>
+            DualSpeed = 5,
+            /// <summary>
+            /// Modalità di funzionamento in rotazione libera
+            /// </summary>
+            FreeRun = 6,
+            /// <summary>
+            /// Modalità di funzionamento avanzata (drive speciali)
+            /// </summary>
+            Advanced = 7,
+
+            // Stessi valori con i nomi usati dai chiamanti
+            None = NONE, Unknown = NONE, Position = POSITION, Positioning = POSITION, Speed = SPEED, Torque = TORQUE, StepDir = STEP_DIR
         }
     }
 }

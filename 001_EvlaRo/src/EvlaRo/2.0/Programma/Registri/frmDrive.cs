@@ -493,13 +493,13 @@ namespace EvlaRo
             string strmotype = "";
             switch (driveMotorType)
             {
-                case EnumDriveMotorType.GARDENIA_SMD:
+                case EnumDriveMotorType.SMD:
                     strmotype = "SMD";
                     break;
-                case EnumDriveMotorType.GARDENIA_DMD:
+                case EnumDriveMotorType.DMD:
                     strmotype = "DMD";
                     break;
-                case EnumDriveMotorType.GARDENIA_BMD:
+                case EnumDriveMotorType.BMD:
                     strmotype = "BMD";
                     break;
             }
