@@ -4,6 +4,9 @@ using WelroBex;
 using Xunit;
 using static WelroBex.DriveDefinition;
 
+// il database e i dati del programma sono statici: i test non girano in parallelo
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EvlaRo.Tests
 {
     public class WelroBexTests
