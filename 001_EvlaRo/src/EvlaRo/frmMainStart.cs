@@ -311,7 +311,7 @@ namespace EvlaRo
         {
             try
             {
-                bool isPresent = false;
+                bool isPresent = Environment.OSVersion.Platform == PlatformID.Unix; // su Linux il driver FTDI (ftdi_sio) è nel kernel
                 string pathToSearch = Environment.GetFolderPath(Environment.SpecialFolder.Windows) + "\\System32\\DriverStore\\FileRepository\\";
                 if (System.IO.Directory.Exists(pathToSearch))
                 {
