@@ -1,4 +1,4 @@
-// Stand-in for a GARDENIA drive: a Modbus TCP server on 127.0.0.1 that holds the drive's registers in memory.
+// Stand-in for a GARDENIA drive: a Modbus TCP server on 127.0.0.1 (and Modbus RTU on a pseudo-terminal) that holds the drive's registers in memory.
 using System.Net;
 using System.Net.Sockets;
 
@@ -29,6 +29,61 @@ namespace DriveStandIn
 
         public void Dispose() => listener.Stop();
 
+        /// <summary>
+        /// Risponde in Modbus RTU sul dispositivo seriale indicato (un capo di una coppia di pseudo-terminali)
+        /// </summary>
+        public void ServeRtu(string device)
+        {
+            // lettura e scrittura su due flussi: un solo FileStream su un dispositivo riscrive i byte letti
+            var input = new FileStream(device, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            var output = new FileStream(device, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+            new Thread(() => ServeRtu(input, output)) { IsBackground = true }.Start();
+        }
+
+        private void ServeRtu(Stream input, Stream output)
+        {
+            try
+            {
+                while (true)
+                {
+                    // richieste FC03 / FC06: 8 byte; FC16: 9 byte + i dati
+                    byte[] frame = ReadExactly(input, 8);
+                    if (frame[1] == 16) frame = frame.Concat(ReadExactly(input, frame[6] + 1)).ToArray();
+                    if (Crc16(frame, frame.Length - 2) != (frame[frame.Length - 2] | (frame[frame.Length - 1] << 8))) continue;    // frame errato: nessuna risposta
+
+                    byte[] reply = new[] { frame[0] }.Concat(Execute(frame[0], frame.Skip(1).Take(frame.Length - 3).ToArray())).ToArray();
+                    ushort crc = Crc16(reply, reply.Length);
+                    reply = reply.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray();
+                    output.Write(reply, 0, reply.Length);
+                    output.Flush();
+                }
+            }
+            catch (IOException) { }     // dispositivo chiuso
+        }
+
+        private static byte[] ReadExactly(Stream port, int count)
+        {
+            byte[] buffer = new byte[count];
+            for (int read = 0; read < count;)
+            {
+                int n = port.Read(buffer, read, count - read);
+                if (n == 0) throw new IOException("dispositivo chiuso");
+                read += n;
+            }
+            return buffer;
+        }
+
+        private static ushort Crc16(byte[] data, int count)
+        {
+            ushort crc = 0xFFFF;
+            for (int i = 0; i < count; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++) crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            return crc;
+        }
+
         private void AcceptLoop()
         {
             try
@@ -40,7 +95,7 @@ namespace DriveStandIn
                 }
             }
             catch (SocketException) { }        // listener fermato
-            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }     // listener chiuso
         }
 
         private void Serve(Socket client)

@@ -1,0 +1,25 @@
+/* Stand-in for the modem control lines (DTR, RTS) of a serial port on a pseudo-terminal: Mono's SerialPort sets them
+   when it opens a port and fails where the device has none; preloaded (LD_PRELOAD), this makes those requests succeed
+   on a pseudo-terminal, so that the program's Modbus RTU can talk to the drive stand-in. */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...)
+{
+    static int (*real_ioctl)(int, unsigned long, ...);
+    if (!real_ioctl) real_ioctl = dlsym(RTLD_NEXT, "ioctl");
+    va_list ap;
+    va_start(ap, request);
+    void *arg = va_arg(ap, void *);
+    va_end(ap);
+    int r = real_ioctl(fd, request, arg);
+    if (r < 0 && errno == ENOTTY && (request == TIOCMBIS || request == TIOCMBIC || request == TIOCMSET || request == TIOCMGET))
+    {
+        if (request == TIOCMGET && arg) *(int *)arg = 0;
+        return 0;
+    }
+    return r;
+}
