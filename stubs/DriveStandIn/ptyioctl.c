@@ -1,11 +1,13 @@
-/* Stand-in for the modem control lines (DTR, RTS) of a serial port on a pseudo-terminal: Mono's SerialPort sets them
-   when it opens a port and fails where the device has none; preloaded (LD_PRELOAD), this makes those requests succeed
-   on a pseudo-terminal, so that the program's Modbus RTU can talk to the drive stand-in. */
+/* Stand-in for the modem control lines (DTR, RTS) and the custom baud rates of a serial port on a pseudo-terminal:
+   Mono's SerialPort sets them when it opens a port and fails where the device has none; preloaded (LD_PRELOAD), this
+   makes those requests succeed on a pseudo-terminal, so that the program's serial ports can talk to the stand-ins. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
+#include <string.h>
 #include <sys/ioctl.h>
+#include <linux/serial.h>
 
 int ioctl(int fd, unsigned long request, ...)
 {
@@ -19,6 +21,11 @@ int ioctl(int fd, unsigned long request, ...)
     if (r < 0 && errno == ENOTTY && (request == TIOCMBIS || request == TIOCMBIC || request == TIOCMSET || request == TIOCMGET))
     {
         if (request == TIOCMGET && arg) *(int *)arg = 0;
+        return 0;
+    }
+    if (r < 0 && errno == ENOTTY && (request == TIOCGSERIAL || request == TIOCSSERIAL))
+    {
+        if (request == TIOCGSERIAL && arg) memset(arg, 0, sizeof(struct serial_struct));
         return 0;
     }
     return r;

@@ -1,4 +1,4 @@
-// Stand-in for FTD2XX_NET (the FTDI USB driver): lists the serial ports of this machine as FTDI devices; the CBUS pins are kept in memory.
+// Stand-in for FTD2XX_NET (the FTDI USB driver): lists the serial ports of this machine, and the devices named in FTDI_PORTS, as FTDI devices; the CBUS pins are kept in memory.
 using System.IO.Ports;
 
 namespace FTD2XX_NET
@@ -18,7 +18,9 @@ namespace FTD2XX_NET
 
         public bool IsOpen => openPort != null;
 
+        /// <summary>The serial ports, then the devices of the FTDI_PORTS setting (paths separated as in PATH, e.g. pseudo-terminals).</summary>
         static FT_DEVICE_INFO_NODE[] Devices() => SerialPort.GetPortNames().OrderBy(p => p)
+            .Concat((Environment.GetEnvironmentVariable("FTDI_PORTS") ?? "").Split(new[] { Path.PathSeparator }, StringSplitOptions.RemoveEmptyEntries))
             .Select(p => new FT_DEVICE_INFO_NODE { Description = "USB Serial Port (" + p + ")", PortName = p }).ToArray();
 
         public FT_STATUS GetNumberOfDevices(ref uint devcount)

@@ -118,11 +118,29 @@ namespace RJCodeUI_M1.RJControls
         public Color IconColor { get; set; }
     }
 
+    /// <summary>Radio button drawn as a ring, filled with CheckedColor when checked (also used as a coloured LED).</summary>
     public class RJRadioButton : RadioButton
     {
+        Color checkedColor = Color.FromArgb(31, 121, 180), unCheckedColor = Color.Gray;
+
         public bool Customizable { get; set; }
-        public Color CheckedColor { get; set; }
-        public Color UnCheckedColor { get; set; }
+        public Color CheckedColor { get => checkedColor; set { checkedColor = value; Invalidate(); } }
+        public Color UnCheckedColor { get => unCheckedColor; set { unCheckedColor = value; Invalidate(); } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var g = e.Graphics;
+            using (var b = new SolidBrush(Parent?.BackColor ?? BackColor)) g.FillRectangle(b, ClientRectangle);
+            int d = Math.Min(Height - 6, 14);
+            var r = new Rectangle(Padding.Left + 1, (Height - d) / 2, d, d);
+            Color c = Checked ? checkedColor : unCheckedColor;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            using (var p = new Pen(c, 1.5f)) g.DrawEllipse(p, r);
+            if (Checked)
+                using (var b = new SolidBrush(c)) g.FillEllipse(b, Rectangle.Inflate(r, -3, -3));
+            TextRenderer.DrawText(g, Text, Font, new Rectangle(r.Right + 5, 0, Width - r.Right - 5, Height), Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+        }
     }
 
     /// <summary>On/off switch: a push-like check box coloured with the ON / OFF colour of its state.</summary>

@@ -523,7 +523,7 @@ internal sealed class Settings : ApplicationSettingsBase
     }
   }
 
-  [global::System.Configuration.UserScopedSetting]
+  [global::System.Configuration.ApplicationScopedSetting]
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.Configuration.DefaultSettingValue("https://updates.example/dl/updates/EvlaRo5/appcast.xml")]
   public string UpdateAppCastUrl
@@ -532,13 +532,9 @@ internal sealed class Settings : ApplicationSettingsBase
     {
       return ((string)(this["UpdateAppCastUrl"]));
     }
-    set
-    {
-      this["UpdateAppCastUrl"] = value;
-    }
   }
 
-  [global::System.Configuration.UserScopedSetting]
+  [global::System.Configuration.ApplicationScopedSetting]
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.Configuration.DefaultSettingValue("https://telemetry.example/_/api")]
   public string TelemetryApiUrl
@@ -546,10 +542,6 @@ internal sealed class Settings : ApplicationSettingsBase
     get
     {
       return ((string)(this["TelemetryApiUrl"]));
-    }
-    set
-    {
-      this["TelemetryApiUrl"] = value;
     }
   }
 

@@ -455,7 +455,7 @@ namespace EvlaRo
                 {
                     using (Process p = new Process())
                     {
-                        p.StartInfo.FileName = file;
+                        p.StartInfo.FileName = file; if (Environment.OSVersion.Platform == PlatformID.Unix) { p.StartInfo.FileName = "xdg-open"; p.StartInfo.Arguments = $"\"{file}\""; } // Mono non apre i documenti con la shell: su Linux li apre xdg-open
                         p.StartInfo.UseShellExecute = true;
                         p.Start();
                     }

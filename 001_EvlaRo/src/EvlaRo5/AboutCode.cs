@@ -39,6 +39,7 @@ namespace EvlaRo
 
         public string GetLoadedAssemblies()
         {
+            if (Type.GetType("Mono.Runtime") != null) return string.Join("\r\n", AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).Select(a => a.Location)); // ClrMD non legge il runtime Mono
             using (DataTarget dataTarget = DataTarget.AttachToProcess(Process.GetCurrentProcess().Id, false))
             {
                 return string.Join("\r\n", dataTarget.ClrVersions.Select(dtClrVersion => dtClrVersion.CreateRuntime()).SelectMany(runtime => runtime.AppDomains.SelectMany(runtimeAppDomain => runtimeAppDomain.Modules)).Select(clrModule => clrModule.AssemblyName).Distinct().ToList());

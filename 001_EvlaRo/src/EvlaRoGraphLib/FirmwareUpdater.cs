@@ -150,6 +150,7 @@ namespace Firmware
                             ftdi.Close();
                             DeviceCOMName = "";
                         }
+                        else break;
                     }
                     else
                     {
@@ -239,6 +240,7 @@ namespace Firmware
                             ftdi.Close();
                             DeviceCOMName = "";
                         }
+                        else break;
                     }
                     else
                     {

@@ -31,7 +31,7 @@ namespace Firmware
             //Get all com ports and exclude ports different than COM1...COM255
             foreach (string s in SerialPort.GetPortNames())
             {
-                if (s.Length > 3)
+                if (s.StartsWith("/")) comList.Add(s); else if (s.Length > 3)
                 {
                     string sC = "COM";
                     string sN = "";

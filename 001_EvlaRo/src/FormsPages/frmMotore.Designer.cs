@@ -71,6 +71,7 @@ namespace EvlaRo._2._2.FormsPages
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Controls.Add(this.ucGrigliaRegistri1);
             this.Controls.Add(this.pnlMotore);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmMotore";
             this.Text = "Motore";
             this.pnlMotore.ResumeLayout(false);

@@ -89,6 +89,7 @@ namespace EvlaRo._2._2.FormsPages
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Controls.Add(this.ucGrigliaRegistri1);
             this.Controls.Add(this.pnlIndirizzi);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmRete";
             this.Text = "Rete";
             this.pnlIndirizzi.ResumeLayout(false);

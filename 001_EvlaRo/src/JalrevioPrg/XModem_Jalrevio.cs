@@ -387,7 +387,7 @@ namespace Jalrevio
                 serial.StopBits = System.IO.Ports.StopBits.One;
                 serial.ReadTimeout = -1;
                 serial.WriteTimeout = -1;
-                serial.ReceivedBytesThreshold = 1;
+                if (Type.GetType("Mono.Runtime") == null) serial.ReceivedBytesThreshold = 1;
                 JalrevioUpdater.Out_Message_display += "Open COM with Jalrevio\r\n";
                 serial.Open();
                 serial.DiscardInBuffer();
@@ -450,7 +450,7 @@ namespace Jalrevio
                     stopwatch = Stopwatch.StartNew();
                 }
 
-                Data = GetNrOfReceivedBytes();
+                if (Type.GetType("Mono.Runtime") != null) SerialReceive(serial, null!); Data = GetNrOfReceivedBytes();
                 if (0 != Data)
                 {
                     byteRx = 0xff;
@@ -626,7 +626,7 @@ namespace Jalrevio
                     stopwatch = Stopwatch.StartNew();
                 }
 
-                Data = GetNrOfReceivedBytes();
+                if (Type.GetType("Mono.Runtime") != null) SerialReceive(serial, null!); Data = GetNrOfReceivedBytes();
                 if (true == bWaitForReceiverRunsOut)
                 {
                     try

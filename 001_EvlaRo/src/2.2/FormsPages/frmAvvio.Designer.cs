@@ -33,6 +33,7 @@ namespace EvlaRo._2._2.FormsPages
             this.rjLabel49 = Metti(groupBox1, new RJLabel(), XON, 20, 140, "Online");
             this.rjLabel2 = Metti(groupBox1, new RJLabel(), XLBL, 52, 185, "Modo di avvio");
             this.cbModoAvvio_Offline = Metti(groupBox1, new RJComboBox(), XOFF, 52, 140);
+            this.cbModoAvvio_Offline.TabIndex = 1; // il fuoco iniziale va al pulsante: la combo col fuoco non si aggiorna
             this.btnCopyStartModeOnlineToOffline = Metti(groupBox1, new RJButton(), XB1, 52, 28, "<");
             this.btnCopyStartModeOfflineToOnline = Metti(groupBox1, new RJButton(), XB2, 52, 28, ">");
             this.cbModoAvvio_Online = Metti(groupBox1, new RJComboBox(), XON, 52, 140);
@@ -167,6 +168,7 @@ namespace EvlaRo._2._2.FormsPages
             // 
             this.ClientSize = new System.Drawing.Size(900, 600);
             this.Controls.Add(this.rjPanel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmAvvio";
             this.Text = "Avvio";
             this.ResumeLayout(false);

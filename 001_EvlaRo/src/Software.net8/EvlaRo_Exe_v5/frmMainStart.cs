@@ -177,8 +177,8 @@ namespace EvlaRo {
 					if (forceSave || isChanged) {
 						// Save current project as unique file
 						if (ProgramData.Progetto != null && ProgramData.Progetto.Drives.Count > 0) {
-							var fileName = autosaveFolder + "\\" + ProgramData.Progetto.Name + "_AutoSave_" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".scprj5";
-							ProgramData.Progetto.SaveToFile(fileName, withLastOpenFormIndex:false);
+							var fileName = autosaveFolder + "/" + ProgramData.Progetto.Name + "_AutoSave_" + System.DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".scprj5";
+							ProgramData.Progetto.SaveToFile(fileName, updatePath:false, withLastOpenFormIndex:false);
 						}
 
 						// Delete oldest files when they exced max number

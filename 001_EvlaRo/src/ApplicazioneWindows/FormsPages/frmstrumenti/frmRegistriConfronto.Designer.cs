@@ -75,6 +75,7 @@ namespace EvlaRo._2._2.FormsPages
             this.ClientSize = new System.Drawing.Size(900, 560);
             this.Controls.Add(this.dgvDifferenze);
             this.Controls.Add(this.pnlComandi);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmRegistriConfronto";
             this.Text = "Confronto registri";
             this.Load += new System.EventHandler(this.frmRegistriConfronto_Load);

@@ -112,7 +112,7 @@ namespace EvlaRo
             else if (ModifierKeys.HasFlag(Keys.Shift))
             {
                 string? result = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                Process.Start(new ProcessStartInfo() { FileName = @$"{result}" + @"/StepControl5/", UseShellExecute = true });
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", $"\"{result}/StepControl5/\"") : new ProcessStartInfo() { FileName = @$"{result}" + @"/StepControl5/", UseShellExecute = true }); // Mono non apre le cartelle con la shell: su Linux xdg-open
             }
             else if (Keyboard.IsKeyDown(Key.D))
             {

@@ -515,19 +515,19 @@ namespace EvlaRo
             string driverDescr = strmotype + strser + strvolt;
 
 
-            path = path + driverDescr + @"\";
+            path = path + driverDescr + "/";
 
             switch (AxisModes.FromRCONFIG((ENUM_RCONFIG)axis.GetRegisterOfflineValue<ushort>("Rconfig")).Item2)
             {
                 case AxisModes.EnumControlMode.OpenLoop:
                 case AxisModes.EnumControlMode.EasySmart:
-                    path += $"SmartOpenLoop\\";
+                    path += $"SmartOpenLoop/";
                     path = path + driverDescr + "_";
                     path = path + imotore + "_";
                     path += "Smart.xml";
                     break;
                 case AxisModes.EnumControlMode.ClosedLoop:
-                    path += $"ClosedLoop\\";
+                    path += $"ClosedLoop/";
                     path = path + driverDescr + "_";
                     path = path + imotore + "_";
                     path += "Closed.xml";

@@ -117,7 +117,7 @@ namespace EvlaRo
                     // Chiudi il programma
                     if (CloseWindow() == true)
                     {
-                        Process.Start(System.Windows.Forms.Application.StartupPath + "/EvlaRo5.exe");
+                        Process.Start(System.Windows.Forms.Application.ExecutablePath);
                     }
                 }
                 catch (Exception ex)
