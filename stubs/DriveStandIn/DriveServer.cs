@@ -1,6 +1,8 @@
 // Stand-in for a GARDENIA drive: a Modbus TCP server on 127.0.0.1 (and Modbus RTU on a pseudo-terminal) that holds the drive's registers in memory.
+using System.Globalization;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml;
 
 namespace DriveStandIn
 {
@@ -12,6 +14,11 @@ namespace DriveStandIn
         private const byte ILLEGAL_FUNCTION = 1;
         private const byte ILLEGAL_DATA_ADDRESS = 2;
         private const byte ILLEGAL_DATA_VALUE = 3;
+
+        /// <summary>
+        /// Nome -> (indirizzo, 32 bit) dei registri, dal database registri del programma accanto all'eseguibile
+        /// </summary>
+        private static readonly Dictionary<string, (ushort Addr, bool Is32)> Registers = LoadRegisters();
 
         private readonly TcpListener listener;
         private readonly IReadOnlyDictionary<ushort, ushort> initialValues;
@@ -168,6 +175,7 @@ namespace DriveStandIn
                         return data;
                     case 6:
                         bank[start] = (ushort)qty;      // in FC06 il secondo campo è il valore
+                        AfterWrite(bank, start, 1);
                         return pdu.Take(5).ToArray();
                     default:
                         if (qty < 1 || qty > 123 || pdu.Length < 6 || pdu[5] != 2 * qty || pdu.Length < 6 + 2 * qty) return Exception(fc, ILLEGAL_DATA_VALUE);
@@ -176,9 +184,79 @@ namespace DriveStandIn
                         {
                             bank[start + i] = (ushort)((pdu[6 + 2 * i] << 8) | pdu[7 + 2 * i]);
                         }
+                        AfterWrite(bank, start, qty);
                         return pdu.Take(5).ToArray();
                 }
             }
+        }
+
+        /// <summary>
+        /// Quello che il drive fa da sé dopo una scrittura, oltre a tenere i valori: il programma utente.
+        /// Rprgcmd = 131 apre il download del programma (Rprglen = 0, nessun programma); le parole scritte nell'area programma
+        /// (da Rprgusrprg al registro seguente del database) ne fanno la lunghezza Rprglen e il programma è presente (Rstsprg bit 1);
+        /// Rprgrunmode = 2 manda in run il programma presente (Rstsprg bit 0), ogni altro valore lo ferma
+        /// </summary>
+        private static void AfterWrite(ushort[] bank, int start, int qty)
+        {
+            ushort prg = Registers["Rprgusrprg"].Addr, len = Registers["Rprglen"].Addr, sts = Registers["Rstsprg"].Addr;
+            bool Written(string name) => start <= Registers[name].Addr && Registers[name].Addr < start + qty;
+            if (Written("Rprgcmd") && bank[Registers["Rprgcmd"].Addr] == 131)
+            {
+                bank[len] = 0;
+                bank[sts] &= 0xFFFC;
+            }
+            if (start >= prg && start < Registers.Values.Where(r => r.Addr > prg).Min(r => r.Addr))
+            {
+                bank[len] = (ushort)Math.Max(bank[len], start + qty - prg);
+                bank[sts] |= 2;
+            }
+            if (Written("Rprgrunmode"))
+            {
+                bool run = bank[Registers["Rprgrunmode"].Addr] == 2 && (bank[sts] & 2) != 0;
+                bank[sts] = (ushort)(run ? bank[sts] | 1 : bank[sts] & 0xFFFE);
+            }
+        }
+
+        /// <summary>
+        /// Legge i valori iniziali "Nome = valore" e li mette all'indirizzo che il database registri dà a quel nome
+        /// </summary>
+        public static Dictionary<ushort, ushort> LoadValues(string valuesFile, bool motorola)
+        {
+            var values = new Dictionary<ushort, ushort>();
+            foreach (string line in File.ReadAllLines(valuesFile))
+            {
+                string[] parts = line.Split('#')[0].Split('=');
+                if (parts.Length != 2) continue;
+                string name = parts[0].Trim();
+                if (!Registers.TryGetValue(name, out var reg)) throw new InvalidDataException($"Registro {name} non presente nel database");
+                uint value = (uint)ParseNumber(parts[1]);
+                if (reg.Is32)
+                {
+                    values[(ushort)(reg.Addr + (motorola ? 1 : 0))] = (ushort)value;
+                    values[(ushort)(reg.Addr + (motorola ? 0 : 1))] = (ushort)(value >> 16);
+                }
+                else
+                {
+                    values[reg.Addr] = (ushort)value;
+                }
+            }
+            return values;
+        }
+
+        private static Dictionary<string, (ushort, bool)> LoadRegisters()
+        {
+            var database = new XmlDocument();
+            database.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "XMLFiles", "DATABASE", "REGISTERS_Database.xml"));
+            var registers = new Dictionary<string, (ushort, bool)>();
+            foreach (XmlNode record in database.GetElementsByTagName("RECORD"))
+                registers[record["Name"]?.InnerText ?? ""] = ((ushort)ParseNumber(record["ModbusAddr"]?.InnerText ?? "0"), (record["DataType"]?.InnerText ?? "").EndsWith("32"));
+            return registers;
+        }
+
+        private static long ParseNumber(string s)
+        {
+            s = s.Trim();
+            return s.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? long.Parse(s.Substring(2), NumberStyles.HexNumber) : long.Parse(s, CultureInfo.InvariantCulture);
         }
 
         private ushort[] Bank(byte unit)

@@ -19,6 +19,7 @@ namespace EvlaRo
         bool NoUpdateSettings = true;
         public frmConnessioneDrive()
         {
+            actualDrive = null;     // i valori iniziali non vanno nel drive: il timer lega la pagina al drive selezionato
             NoUpdateSettings = true;
             bindingData = true;
             InitializeComponent();
@@ -160,7 +161,7 @@ namespace EvlaRo
 
             // Updates communication parameters on change axis drive:
             Drive? driveSelected = ProgramData.Progetto?.GetDriveSelected();
-            if (actualDrive != driveSelected && driveSelected is not null)
+            if (actualDrive != driveSelected && driveSelected is not null && !ControlBox)
             {
                 ParametriConnessione = driveSelected.ParametriConnessione;
                 BindDataToControls();
@@ -332,7 +333,7 @@ namespace EvlaRo
             // Infinity retry:
             ParametriConnessione.InfiniteRetry = cbInfinityRetry.Checked;
 
-            if (actualDrive != null)
+            if (actualDrive != null && !ControlBox)
             {
                 actualDrive.ParametriConnessione = ParametriConnessione;
             }

@@ -163,7 +163,7 @@ namespace EvlaRo {
 					Directory.CreateDirectory(autosaveFolder);
 
 					// Sort files to find oldest and last
-					var autosaveFiles = Directory.GetFiles(autosaveFolder).OrderBy(f => File.GetCreationTime(f));
+					var autosaveFiles = Directory.EnumerateFiles(autosaveFolder).OrderBy(f => File.GetCreationTime(f));
 
 					// Save only changes
 					bool isChanged = true;
