@@ -128,7 +128,7 @@ namespace EvlaRo
             var dir = Path.GetDirectoryName(ProgramData.Progetto.Path);
             if (dir != null && Directory.Exists(dir))
             {
-                Process.Start(new ProcessStartInfo() { FileName = @$"{dir}", UseShellExecute = true });
+                Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", $"\"{dir}\"") : new ProcessStartInfo() { FileName = @$"{dir}", UseShellExecute = true });
             }
         }
 

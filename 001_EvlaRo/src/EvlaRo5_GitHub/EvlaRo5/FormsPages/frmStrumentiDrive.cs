@@ -531,7 +531,7 @@ namespace EvlaRo._2._2.FormsPages
                     if (hasDataSheet && hasFamilyDescription && !hasXS && !hasSSI)
                     {
                         using Process newProcess = new();
-                        newProcess.StartInfo.FileName = file;
+                        newProcess.StartInfo.FileName = file; if (Environment.OSVersion.Platform == PlatformID.Unix) { newProcess.StartInfo.FileName = "xdg-open"; newProcess.StartInfo.Arguments = $"\"{file}\""; } // su Linux i documenti li apre xdg-open
                         newProcess.StartInfo.UseShellExecute = true;
                         _ = newProcess.Start();
                         break;
@@ -555,7 +555,7 @@ namespace EvlaRo._2._2.FormsPages
                     if (hasManual && hasFamilyDescription)
                     {
                         using Process newProcess = new();
-                        newProcess.StartInfo.FileName = file;
+                        newProcess.StartInfo.FileName = file; if (Environment.OSVersion.Platform == PlatformID.Unix) { newProcess.StartInfo.FileName = "xdg-open"; newProcess.StartInfo.Arguments = $"\"{file}\""; } // su Linux i documenti li apre xdg-open
                         newProcess.StartInfo.UseShellExecute = true;
                         _ = newProcess.Start();
                         break;
