@@ -12,16 +12,17 @@ namespace ToolsGARDENIA
     public static class Tools
     {
         /// <summary>
-        /// Converte una stringa in decimale: accetta "0x" esadecimale, il punto o la virgola come separatore decimale
+        /// Converte una stringa in decimale: accetta "0x" esadecimale, il punto o la virgola come separatore decimale;
+        /// un testo che non è (ancora) un numero, come "" o "-" mentre lo si scrive, vale 0
         /// </summary>
         public static decimal ParseDecimal(this string value)
         {
             string s = (value ?? "").Trim();
             if (s.StartsWith("0x", StringComparison.OrdinalIgnoreCase))
             {
-                return ulong.Parse(s.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture);
+                return ulong.TryParse(s.Substring(2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out ulong hex) ? hex : 0;
             }
-            return decimal.Parse(s.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture);
+            return decimal.TryParse(s.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal valore) ? valore : 0;
         }
 
         /// <summary>

@@ -89,24 +89,29 @@ namespace Q.Chart
             Invalidate();
         }
 
-        /// <summary>Asks where to save (proposing fileName) and writes one row per sample: time (row x sampling, in seconds) and the value of each series.</summary>
+        /// <summary>Writes one row per sample: time (row x sampling, in seconds) and the value of each series, to fileName;
+        /// a name without folder is proposed in a dialog that asks where to save.</summary>
         public bool SaveToCSV(string fileName, TimeSpan sampling)
         {
-            using (var sfd = new SaveFileDialog { FileName = fileName, Filter = "CSV (*.csv)|*.csv", DefaultExt = "csv" })
+            if (!Path.IsPathRooted(fileName))
             {
-                if (sfd.ShowDialog() != DialogResult.OK) return false;
-                var list = config.series;
-                var csv = new StringBuilder("t [s]");
-                foreach (var s in list) csv.Append(';').Append(s.legend).Append(string.IsNullOrEmpty(s.unit) ? "" : " [" + s.unit + "]");
-                int rows = list.Count == 0 ? 0 : list.Max(s => s.data.Count);
-                for (int i = 0; i < rows; i++)
+                using (var sfd = new SaveFileDialog { FileName = fileName, Filter = "CSV (*.csv)|*.csv", DefaultExt = "csv" })
                 {
-                    csv.AppendLine().Append((sampling.TotalSeconds * i).ToString(CultureInfo.CurrentCulture));
-                    foreach (var s in list) csv.Append(';').Append(i < s.data.Count ? s.data[i].y.ToString(CultureInfo.CurrentCulture) : "");
+                    if (sfd.ShowDialog() != DialogResult.OK) return false;
+                    fileName = sfd.FileName;
                 }
-                File.WriteAllText(sfd.FileName, csv.ToString());
-                return true;
             }
+            var list = config.series;
+            var csv = new StringBuilder("t [s]");
+            foreach (var s in list) csv.Append(';').Append(s.legend).Append(string.IsNullOrEmpty(s.unit) ? "" : " [" + s.unit + "]");
+            int rows = list.Count == 0 ? 0 : list.Max(s => s.data.Count);
+            for (int i = 0; i < rows; i++)
+            {
+                csv.AppendLine().Append((sampling.TotalSeconds * i).ToString(CultureInfo.CurrentCulture));
+                foreach (var s in list) csv.Append(';').Append(i < s.data.Count ? s.data[i].y.ToString(CultureInfo.CurrentCulture) : "");
+            }
+            File.WriteAllText(fileName, csv.ToString());
+            return true;
         }
 
         /// <summary>Asks where to save (proposing fileName) and writes the chart as a PNG picture.</summary>

@@ -91,6 +91,19 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void LaStringaSerialeEITipiDiAzzeramentoArrivanoInteriAlDrive()
+        {
+            Assert.True(ProgramData.Connetti(progettoDrive, asse));
+            // la stringa seriale del setup tecnico, quattro caratteri a registro (frmTaratureCollaudo)
+            string seriale = "SMD1204LIE-0123456789ABCDE-00042";
+            for (int i = 0; i < 8; i++) Assert.True(asse.WriteTextToRegisterSYNC("Rindsnstring" + (i + 1), seriale.Substring(i * 4, 4)));
+            Assert.Equal(seriale, string.Concat(Enumerable.Range(1, 8).Select(i => asse.ReadRegisterAsTextSYNC("Rindsnstring" + i))));
+            // i tipi di azzeramento sono negativi (AxisHomeDefinition), come li scrive la pagina Manuali
+            Assert.True(asse.WriteRegisterOnlineSYNC("Rhmode", (decimal)AxisHomeDefinition.EnumHomeModes.Battuta_Avanti));
+            Assert.Equal(-10m, asse.ReadRegisterOnlineSYNC("Rhmode"));
+        }
+
+        [Fact]
         public void SenzaCollegamentoNonSiSpostaNulla()
         {
             asse.WriteRegisterOffline("Rcurnom", 1500);

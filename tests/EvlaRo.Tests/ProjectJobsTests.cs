@@ -107,6 +107,12 @@ namespace EvlaRo.Tests
             w.Ui(() => ProgramData.Progetto.GetAxisSelected().WriteRegisterOffline("Rcurnom", 1300));
             w.Ui(() => typeof(frmMainStart).GetMethod("timerAutoSave_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(w.Form, new object?[] { null, EventArgs.Empty }));
             Assert.True(FinestraPrincipale.Attendi(() => Directory.GetFiles(autosave, "Copia_AutoSave_*").Any(f => System.IO.File.ReadAllText(f).Contains("<Rcurnom Value=\"1300\""))));
+            // senza cambiamenti non si aggiunge una copia (il nome della copia cambia ogni secondo)
+            int copie = Directory.GetFiles(autosave, "Copia_AutoSave_*").Length;
+            Thread.Sleep(1100);
+            w.Ui(() => typeof(frmMainStart).GetMethod("timerAutoSave_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(w.Form, new object?[] { null, EventArgs.Empty }));
+            Thread.Sleep(1500);
+            Assert.Equal(copie, Directory.GetFiles(autosave, "Copia_AutoSave_*").Length);
 
             // un progetto della versione 4 (firmware scelto: 6)
             string v4 = Path.Combine(cartella, "Vecchio.scprj");
@@ -189,6 +195,59 @@ namespace EvlaRo.Tests
             asse.WriteRegisterOffline("Rcurnom", 700);
             w.Esegui(w.Pulsante("btnImportaDaFile"), f => FinestraPrincipale.File(f, file));
             Assert.Equal(1500m, asse.GetRegisterOfflineValue<decimal>("Rcurnom"));
+        }
+
+        [Fact]
+        public void GliAnelliEIComandiManualiSeguonoIlModoDellAsse()
+        {
+            Drive();
+            Axis asse = ApriBancoECollega();
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            // la pagina aperta dal pannello di progetto, il suo giro di aggiornamento per ogni modo, poi quali dei controlli si vedono
+            List<string> Visibili(RJCodeUI_M1.RJControls.RJMenuButton pulsante, string registro, EnumRegistri.ENUM_RCONFIG[] modi, params string[] controlli) => w.Ui(() =>
+            {
+                ProgramData.Progetto.ShowingDriveFunctionality = false;
+                progetto.CaricaProgetto(false, false, pulsante);
+                var pagina = progetto.GetActiveFormPage();
+                var campi = controlli.Select(c => (Control)pagina.GetType().GetField(c, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.GetValue(pagina)!).ToList();
+                return modi.Select(modo =>
+                {
+                    asse.WriteRegisterOffline(registro, (int)modo);
+                    drive!.Execute(1, new byte[] { 6, (byte)(Indirizzo(registro) >> 8), (byte)Indirizzo(registro), 0, (byte)modo });
+                    asse.GetRegister(registro).Online.Value = (int)modo;
+                    pagina.GetType().GetMethod("timerRefresh_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(pagina, new object?[] { null, EventArgs.Empty });
+                    return string.Join(",", campi.Where(c => c.Visible).Select(c => c.Name));
+                }).ToList();
+            });
+
+            Assert.Equal(new[] { "btnGroupCommon,btnGroupCurrentLoop,btnGroupSpeedLoop,btnGroupPositionLoop", "btnGroupCommon,btnGroupCurrentLoop,btnGroupSpeedLoop", "btnGroupCommon,btnGroupCurrentLoop" },
+                Visibili(progetto.rjMenuButtonParAsse, "Rconfig", new[] { EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_POSITION, EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_SPEED_WITH_ENCODER, EnumRegistri.ENUM_RCONFIG.OPEN_LOOP_POSITION },
+                    "btnGroupCommon", "btnGroupCurrentLoop", "btnGroupSpeedLoop", "btnGroupPositionLoop"));
+            // i movimenti manuali per un asse in posizione ad anello chiuso, non per lo step / direzione
+            Assert.Equal(new[] { "gbMovePositions", "btnCommandsDisabled" },
+                Visibili(progetto.rjMenuButtonManuali, "Rconfig", new[] { EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_POSITION, EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_STEP_DIR }, "gbMovePositions", "btnCommandsDisabled"));
+        }
+
+        [Fact]
+        public void EsportaDellOscilloscopioScriveUnaRigaACampioneAllaBaseTempi()
+        {
+            // l'ultima acquisizione del drive: canale 1 Rcurnom, gli altri liberi, base tempi 10 ms (40 x 250 μs)
+            Drive(new() { [Indirizzo("Rscopedata1")] = Indirizzo("Rcurnom"), [Indirizzo("Rscopedata2")] = 65535, [Indirizzo("Rscopedata3")] = 65535, [Indirizzo("Rscopedata4")] = 65535, [Indirizzo("Rscopetimebase")] = 40 });
+            Axis asse = ApriBancoECollega();
+            asse.UserLastRawScopeData = new short[] { 10, 20, 30 };
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            w.Ui(() =>
+            {
+                ProgramData.Progetto.ShowingDriveFunctionality = false;
+                progetto.CaricaProgetto(false, false, progetto.rjMenuButtonScope);
+            });
+
+            string file = Path.Combine(cartella, "Scope.csv");
+            w.Esegui(w.Pulsante("btnEsportaSuFile"), f => FinestraPrincipale.File(f, file));
+
+            Assert.Equal(new[] { 0, 0.01, 0.02 }, System.IO.File.ReadAllLines(file).Skip(1).Select(r => double.Parse(r.Split(';')[0].Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture)));
+            Assert.Contains(ToastManager.fifoMessages, m => m.EndsWith(file));
+            Assert.True(w.Ui(() => w.Form.Enabled));
         }
 
         [Fact]

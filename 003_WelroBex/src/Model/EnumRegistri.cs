@@ -44,10 +44,10 @@ namespace WelroBex
 
             // Modi con nomi propri dei chiamanti, senza corrispondente sopra: valori liberi oltre i modi del registro
             ENTRYD = 17, ENTRYQ, POSITION_TABLE, POSITION_PVT, RS232, RS485, CANOPEN, FIELDBUS, ETHERCAT,
-            INCREMENTAL_START, POSITION_VELOCITY, POSITION_VELOCITY_ANGULAR, INCREMENTAL_START_VELOCITY,
+            INCREMENTAL_START, POSITION_VELOCITY, POSITION_VELOCITY_ANGULAR, INCREMENTAL_START_VELOCITY, SPEED, POSITION,
 
             // Stessi valori con i nomi usati dai chiamanti
-            OFF = NOT_CONFIGURED, TORQUE = CLOSED_LOOP_TORQUE, SPEED = SMART_LOOP_SPEED, POSITION = SMART_LOOP_POSITION
+            OFF = NOT_CONFIGURED, TORQUE = CLOSED_LOOP_TORQUE
         }
 
         /// <summary>

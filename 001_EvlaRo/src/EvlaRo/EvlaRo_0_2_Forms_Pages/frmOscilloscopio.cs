@@ -39,8 +39,11 @@ namespace EvlaRo._2._2.FormsPages
             var drive = ProgramData.Progetto.GetDriveSelected();
             var axis = ProgramData.Progetto.GetAxisSelected();
             var fileName = $"Scope {drive?.DriveName} {axis?.AxisName} {DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss")}.csv";
-            var timeBase = TimeSpan.FromMilliseconds(timerRefresh.Interval);
-            return chartScope.SaveToCSV(fileName, timeBase);
+            var timeBase = cbTimeBase.SelectedValue is TimeSpan selectedTimeBase ? selectedTimeBase : TimeSpan.FromMicroseconds(MICROSECONDS_PER_SAMPLE);
+            sfd.FileName = fileName;
+            sfd.Filter = "CSV (*.csv)|*.csv";
+            if (sfd.ShowDialog() != DialogResult.OK) return false;
+            return chartScope.SaveToCSV(sfd.FileName, timeBase);
         }
 
         public void OpenFromFile(OpenFileDialog ofd)

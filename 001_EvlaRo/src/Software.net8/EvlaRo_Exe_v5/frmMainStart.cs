@@ -170,7 +170,7 @@ namespace EvlaRo {
 					string lastFile = autosaveFiles.LastOrDefault();
 					if (lastFile != null) {
 						var lastProject = File.ReadAllText(lastFile); ;
-						var currentProject = ProgramData.Progetto.GetXml();
+						var currentProject = ProgramData.Progetto.GetXml(withLastOpenFormIndex: false);
 						if (lastProject == currentProject)
 							isChanged = false;
                     }

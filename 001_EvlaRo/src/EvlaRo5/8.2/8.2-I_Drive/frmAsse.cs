@@ -325,12 +325,22 @@ namespace EvlaRo
                     setButtonGroupVisibility(common: true, current: true, speed: false, position: false);
                     break;
                 case EnumRegistri.ENUM_RCONFIG.SPEED:
+                case EnumRegistri.ENUM_RCONFIG.OPEN_LOOP_SPEED:
+                case EnumRegistri.ENUM_RCONFIG.OPEN_LOOP_POSITION:
+                case EnumRegistri.ENUM_RCONFIG.OPEN_LOOP_STEP_DIR:
+                case EnumRegistri.ENUM_RCONFIG.SMART_LOOP_SPEED:
+                case EnumRegistri.ENUM_RCONFIG.SMART_LOOP_POSITION:
+                case EnumRegistri.ENUM_RCONFIG.SMART_LOOP_STEP_DIR:
                     setButtonGroupVisibility(common: true, current: true, speed: false, position: false);
                     break;
                 case EnumRegistri.ENUM_RCONFIG.POSITION:
+                case EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_SPEED_WITH_ENCODER:
+                case EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_SPEED_WITH_TACHIMETRIC:
                     setButtonGroupVisibility(common: true, current: true, speed: true, position: false);
                     break;
                 case EnumRegistri.ENUM_RCONFIG.POSITION_TABLE:
+                case EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_POSITION:
+                case EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_STEP_DIR:
                     setButtonGroupVisibility(common: true, current: true, speed: true, position: true);
                     break;
                 case EnumRegistri.ENUM_RCONFIG.POSITION_PVT:

@@ -202,7 +202,7 @@ public class frmComandiMovimento : RJBaseForm, IDetachableForm
 
             var rconfig = (ENUM_RCONFIG)axisSelected.GetRegisterOnlineValue<ushort>("Rconfig");
 
-            var moveAvailable = rconfig == ENUM_RCONFIG.POSITION || rconfig == ENUM_RCONFIG.SPEED || rconfig == ENUM_RCONFIG.INCREMENTAL_START;
+            var moveAvailable = AxisModes.FromRCONFIG(rconfig).functionMode is AxisModes.EnumFunctionMode.POSITION or AxisModes.EnumFunctionMode.SPEED || rconfig == ENUM_RCONFIG.INCREMENTAL_START;
 
             switch (rconfig)
             {
