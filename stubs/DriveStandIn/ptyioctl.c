@@ -1,12 +1,14 @@
-/* Stand-in for the modem control lines (DTR, RTS) and the custom baud rates of a serial port on a pseudo-terminal:
-   Mono's SerialPort sets them when it opens a port and fails where the device has none; preloaded (LD_PRELOAD), this
-   makes those requests succeed on a pseudo-terminal, so that the program's serial ports can talk to the stand-ins. */
+/* Stand-in for the modem control lines (DTR, RTS), the custom baud rates and the parity of a serial port on a
+   pseudo-terminal: Mono's SerialPort sets them when it opens a port and fails where the device has none; preloaded
+   (LD_PRELOAD), this makes those requests succeed on a pseudo-terminal, so that the program's serial ports can talk to
+   the stand-ins. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <errno.h>
 #include <stdarg.h>
 #include <string.h>
 #include <sys/ioctl.h>
+#include <termios.h>
 #include <linux/serial.h>
 
 int ioctl(int fd, unsigned long request, ...)
@@ -27,6 +29,22 @@ int ioctl(int fd, unsigned long request, ...)
     {
         if (request == TIOCGSERIAL && arg) memset(arg, 0, sizeof(struct serial_struct));
         return 0;
+    }
+    return r;
+}
+
+/* a pseudo-terminal drops the parity bit (PARENB), and tcsetattr reports it as EINVAL when nothing else changed:
+   the port is set up as asked but without parity */
+int tcsetattr(int fd, int optional_actions, const struct termios *termios_p)
+{
+    static int (*real_tcsetattr)(int, int, const struct termios *);
+    if (!real_tcsetattr) real_tcsetattr = dlsym(RTLD_NEXT, "tcsetattr");
+    int r = real_tcsetattr(fd, optional_actions, termios_p);
+    if (r < 0 && errno == EINVAL && (termios_p->c_cflag & PARENB))
+    {
+        struct termios t = *termios_p;
+        t.c_cflag &= ~(PARENB | PARODD);
+        return real_tcsetattr(fd, optional_actions, &t);
     }
     return r;
 }

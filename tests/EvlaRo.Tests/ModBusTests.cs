@@ -128,6 +128,23 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void LaPortaSiRiapreConLaParitaPariDelProgetto()
+        {
+            using var drive = new DriveServer(0, new Dictionary<ushort, ushort>());
+            drive.ServeRtu(Connect());
+            modbus.CloseCommunicationToDrive();
+
+            // riaperto, lo pseudo-terminale ha già tutto come chiesto tranne la parità, che su di esso non tiene
+            var parametri = new ParametriConnessione { sComPort = $"{dir}/pc", Parity = RS232Parity.EVEN, Timeout = 500 };
+            Assert.Equal(ModBus.CommunicationExceptCode.COMMUNICATION_NOERROR, modbus.OpenCommunicationToDrive(parametri, 1));
+            ushort err = 0;
+            short v = 0;
+            Assert.True(modbus.Drive_Write_Reg16(100, 77, ref err));
+            Assert.True(modbus.Drive_Read_Reg16(100, ref v, ref err));
+            Assert.Equal(77, v);
+        }
+
+        [Fact]
         public void FramesCarryTheCrcAndABadCrcIsAReadError()
         {
             string path = Connect();

@@ -34,6 +34,7 @@ namespace EvlaRo.Tests
         {
             Drive drive = new Drive(EnumDriveFirmwareMajor.FW_06_XX) { DriveName = "Banco", ModelString = "SMD2204LIE" };
             drive.ParametriConnessione.BaudRate = RS232BaudRate.BAUD115200;
+            drive.ParametriConnessione.sComPort = "/dev/ttyUSB0";
             drive.ParametriConnessione.IPAddressGARDENIA = new IPAddressGARDENIA(new byte[] { 10, 0, 0, 7 });
             drive.SetNumOfAxes(2);
             Axis axis = drive.GetAxis(1);

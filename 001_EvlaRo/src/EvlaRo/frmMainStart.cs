@@ -485,7 +485,7 @@ namespace EvlaRo
         private void installazioneUSBDriverToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //invocare il file di installazione
-            Process.Start(new ProcessStartInfo()
+            Process.Start(Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", $"\"{Application.StartupPath}/USBDriver/\"") : new ProcessStartInfo()
             {
                 FileName = Application.StartupPath + "/USBDriver/",
                 UseShellExecute = true

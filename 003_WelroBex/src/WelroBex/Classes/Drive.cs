@@ -188,7 +188,7 @@ namespace WelroBex
                     }
                     else if (subnode.Name == "RS232ComPort")
                     {
-                        drive.ParametriConnessione.sComPort = subnode.InnerText.ToUpper();
+                        drive.ParametriConnessione.sComPort = Environment.OSVersion.Platform == PlatformID.Unix ? subnode.InnerText : subnode.InnerText.ToUpper(); // su Linux la porta è il percorso del dispositivo, che distingue le maiuscole
                     }
                     else if (subnode.Name == "RS232BaudRate")
                     {
