@@ -9,8 +9,9 @@ using Xunit;
 namespace EvlaRo.Tests
 {
     /// <summary>
-    /// Lavori 1, 3, 6, 7, 8 dalla finestra principale: file di progetto, ricezione dal drive, trasferimenti di pagina ed EEPROM,
-    /// download completo, run / stop / halt del programma, verso il drive simulato con i valori che lo accompagnano
+    /// Lavori 1, 2, 3, 6, 7, 8, 19 dalla finestra principale: file di progetto, drive a tre assi, ricezione dal drive, trasferimenti
+    /// di pagina ed EEPROM, pagina sganciata, download completo, run / stop / halt del programma, programma visuale, verso il drive
+    /// simulato con i valori che lo accompagnano
     /// </summary>
     public class ProjectJobsTests : IClassFixture<FinestraPrincipale>, IDisposable
     {
@@ -162,6 +163,58 @@ namespace EvlaRo.Tests
             Assert.True(FinestraPrincipale.Attendi(() => w.Visibile("btnDownload")));
             w.Ui(() => Assert.Equal("127.0.0.1:" + drive!.Port, w.Campo<Control>("lblStatusComunicationInterface").Text));
             Assert.Equal((TipoConnessione.TCPIP, 5020), (banco.ParametriConnessione.TipoConnessione, (int)banco.ParametriConnessione.IPPort));
+        }
+
+        private static T Controllo<T>(Control c, string nome) where T : Control => (T)c.Controls.Find(nome, true).Single();
+
+        [Fact]
+        public void UnDriveATreAssiHaUnaLinguettaPerAsse()
+        {
+            ApriBancoECollega(false);
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            TabControl assi = w.Ui(() =>
+            {
+                Controllo<Button>(progetto, "rjButtonAddDrive").PerformClick();       // "+": nuovo drive
+                Form drive = progetto.GetActiveFormPage()!;
+                Controllo<RJCodeUI_M1.RJControls.RJComboBox>(drive, "cbFamiglia").SelectComboBoxKvByEnum(DriveDefinition.EnumDriveFamily._2204);
+                return Controllo<TabControl>(drive, "tabControlMotoriEncoders");
+            });
+            w.Ui(Application.DoEvents);
+
+            w.Ui(() => Assert.All(Enumerable.Range(0, 3), i => Assert.True(assi.GetTabRect(i).Height > 0, "linguetta " + i)));
+        }
+
+        [Fact]
+        public void UnProgrammaVisualeDiDueComandiSiMostraConLeIconeESiCompila()
+        {
+            Axis asse = ApriBancoECollega(false);
+            asse.CodeVisual = "<VISUAL_PROGRAM><HEADER><INDEXER>SMD1204LIE</INDEXER><VERSIONE>PRG_5013</VERSIONE></HEADER>"
+                + "<RECORD><Rem>0</Rem><Label /><Color /><Form>FORM_POSIZIONAMENTO.xml</Form><Comment /><FormIndex>0</FormIndex><Command Parameter=\"QUOTA\" Active=\"1\" Type1=\"0\" Data1=\"1000\" /></RECORD>"
+                + "<RECORD><Rem>0</Rem><Label /><Color /><Form>FORM_ARRESTO.xml</Form><Comment /><FormIndex>2</FormIndex></RECORD></VISUAL_PROGRAM>";
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+
+            DataGridView griglia = w.Ui(() => Controllo<DataGridView>(progetto.SetFunctionPage(chfrmProject.PageType.Programmazione), "dgvCodiceVisuale"));
+            w.Ui(Application.DoEvents);
+
+            // i due comandi e la riga nuova; la colonna delle icone dà alla cella immagini da disegnare
+            w.Ui(() => Assert.Equal(3, griglia.RowCount));
+            w.Ui(() => Assert.All(griglia.Rows.Cast<DataGridViewRow>().Take(2), r => Assert.IsAssignableFrom<Image>(r.Cells[2].FormattedValue)));
+            Assert.NotEqual("", asse.CodeBin);          // compilato all'apertura della pagina
+        }
+
+        [Fact]
+        public void SganciaMetteLaPaginaInUnaFinestraPropria()
+        {
+            ApriBancoECollega(false);
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            Form pagina = w.Ui(() => progetto.SetFunctionPage(chfrmProject.PageType.Programmazione));
+            IntPtr finestra = w.Ui(() => pagina.Handle);
+
+            w.Ui(() => Controllo<Button>(progetto, "btnDisancora").PerformClick());
+
+            w.Ui(() => Assert.True(pagina.TopLevel && pagina.Visible && pagina.Parent == null));
+            Assert.NotEqual(finestra, w.Ui(() => pagina.Handle));      // la finestra della pagina rifatta di primo livello
+            w.Ui(pagina.Close);
         }
 
         [Fact]

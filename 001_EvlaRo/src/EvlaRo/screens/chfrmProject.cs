@@ -901,6 +901,7 @@ namespace EvlaRo
                     currentForm.Size = currentForm.MinimumSize;
                 }
                 currentForm.TopLevel = true;
+                typeof(Control).GetMethod("RecreateHandle", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)!.Invoke(currentForm, null); // Mono non ricrea la finestra al cambio di TopLevel
             }
         }
 

@@ -121,6 +121,7 @@ namespace EvlaRo
 
             dgv.DragDrop += dgvCodiceVisuale_DragDrop;
             dgv.CurrentCellDirtyStateChanged += CurrentCellDirtyStateChanged;
+            dgv.CellFormatting += (s, e) => { if (e.Value is Icon icona) e.Value = icona.ToBitmap(); }; // la colonna icona disegna immagini
 
             dgv.ResumeLayout(true);
         }

@@ -764,7 +764,7 @@ namespace EvlaRo
                 {
                     axesShowed = axesCnt;
                     tabControlMotoriEncoders.Appearance = TabAppearance.Normal;
-                    tabControlMotoriEncoders.ItemSize = new Size(0, 0);
+                    tabControlMotoriEncoders.ItemSize = new Size(0, tabControlMotoriEncoders.Font.Height + 5);
                     tabControlMotoriEncoders.SizeMode = TabSizeMode.Normal;
                     if (ucAxisMode0.GetFunctionMode() == AxisModes.EnumFunctionMode.Advanced)
                     {
