@@ -53,7 +53,11 @@ namespace RJCodeUI_M1.RJControls
         public int BorderRadius { get; set; }
         public int BorderSize { get => borderSize; set { borderSize = value; Padding = new Padding(value + 2); Invalidate(); } }
 
-        public void AppendText(string text) => box.AppendText(text);
+        /// <summary>Adds text at the end; an empty text changes nothing, as on Windows (Mono's text box would move caret and view to the end).</summary>
+        public void AppendText(string text)
+        {
+            if (text.Length > 0) box.AppendText(text);
+        }
 
         /// <summary>Takes the colours of the current appearance (a non customizable box only).</summary>
         public void ApplyAppearanceSettings()
