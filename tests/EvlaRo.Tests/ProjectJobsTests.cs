@@ -295,6 +295,7 @@ namespace EvlaRo.Tests
                 progetto.CaricaProgetto(false, false, progetto.rjMenuButtonScope);
             });
 
+            FinestraPrincipale.Impostazioni["PrjDir"] = cartella;
             string file = Path.Combine(cartella, "Scope.csv");
             w.Esegui(w.Pulsante("btnEsportaSuFile"), f => FinestraPrincipale.File(f, file));
 
