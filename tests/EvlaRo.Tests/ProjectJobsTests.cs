@@ -1,5 +1,6 @@
 using System.UI.Widget;
 using DriveStandIn;
+using EvlaRo._2._5.ControlliAusiliari;
 using EvlaRo.Programmazione;
 using ModBusGARDENIA;
 using Microsoft.Win32;
@@ -9,8 +10,8 @@ using Xunit;
 namespace EvlaRo.Tests
 {
     /// <summary>
-    /// Lavori 1, 2, 3, 6, 7, 8, 19 dalla finestra principale: file di progetto, drive a tre assi, ricezione dal drive, trasferimenti
-    /// di pagina ed EEPROM, pagina sganciata, download completo, run / stop / halt del programma, programma visuale, verso il drive
+    /// Lavori 1, 2, 3, 6, 7, 8, 17, 19 dalla finestra principale: file di progetto, drive a tre assi, ricezione dal drive, trasferimenti
+    /// di pagina ed EEPROM, pagina sganciata, editor degli I/O, download completo, run / stop / halt del programma, programma visuale, verso il drive
     /// simulato con i valori che lo accompagnano
     /// </summary>
     public class ProjectJobsTests : IClassFixture<FinestraPrincipale>, IDisposable
@@ -106,12 +107,13 @@ namespace EvlaRo.Tests
             Assert.Equal(1234m, ProgramData.Progetto.GetAxisSelected().GetRegisterOfflineValue<decimal>("Rcurnom"));
             // il salvataggio automatico a tempo salva i cambiamenti
             w.Ui(() => ProgramData.Progetto.GetAxisSelected().WriteRegisterOffline("Rcurnom", 1300));
-            w.Ui(() => typeof(frmMainStart).GetMethod("timerAutoSave_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(w.Form, new object?[] { null, EventArgs.Empty }));
+            void SalvataggioATempo() => w.Ui(() => typeof(frmMainStart).GetMethod("timerAutoSave_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(w.Form, new object?[] { null, EventArgs.Empty }));
+            SalvataggioATempo();
             Assert.True(FinestraPrincipale.Attendi(() => Directory.GetFiles(autosave, "Copia_AutoSave_*").Any(f => System.IO.File.ReadAllText(f).Contains("<Rcurnom Value=\"1300\""))));
             // senza cambiamenti non si aggiunge una copia (il nome della copia cambia ogni secondo)
             int copie = Directory.GetFiles(autosave, "Copia_AutoSave_*").Length;
             Thread.Sleep(1100);
-            w.Ui(() => typeof(frmMainStart).GetMethod("timerAutoSave_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(w.Form, new object?[] { null, EventArgs.Empty }));
+            SalvataggioATempo();
             Thread.Sleep(1500);
             Assert.Equal(copie, Directory.GetFiles(autosave, "Copia_AutoSave_*").Length);
 
@@ -188,6 +190,30 @@ namespace EvlaRo.Tests
             w.Ui(Application.DoEvents);
 
             w.Ui(() => Assert.All(Enumerable.Range(0, 3), i => Assert.True(assi.GetTabRect(i).Height > 0, "linguetta " + i)));
+        }
+
+        [Fact]
+        public void IPulsantiDegliIngressiEUsciteAnalogicheApronoIlLoroEditor()
+        {
+            ApriBancoECollega(false);
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            w.Ui(() =>
+            {
+                ProgramData.Progetto.ShowingDriveFunctionality = false;
+                progetto.CaricaProgetto(false, false, progetto.rjMenuButtonIO);
+            });
+
+            // la tabella dei pin si costruisce dalla famiglia del drive quando la pagina è in vista
+            Control Trova(string nome) => Controllo<Control>(progetto.GetActiveFormPage()!, nome);
+            Button[] Pulsanti(IOCapability.EnumIOCapability c) => Trova("tableIO").Controls.OfType<Button>().Where(b => (b.Tag as IOCapability)?.Capability == c).ToArray();
+            Assert.True(FinestraPrincipale.Attendi(() => w.Ui(() => Pulsanti(IOCapability.EnumIOCapability.Analog_Output).Length > 0)));
+
+            foreach (var (capacita, editor) in new[] { (IOCapability.EnumIOCapability.Analog_Input, typeof(ucAnalogInputConfig)), (IOCapability.EnumIOCapability.Analog_Output, typeof(ucAnalogOutputConfig)) })
+                w.Ui(() =>
+                {
+                    Pulsanti(capacita)[0].PerformClick();
+                    Assert.IsType(editor, Trova("panelEditor").Controls.Cast<Control>().Single());
+                });
         }
 
         [Fact]
