@@ -1,5 +1,5 @@
-/* Stand-in for the modem control lines (DTR, RTS), the custom baud rates and the parity of a serial port on a
-   pseudo-terminal: Mono's SerialPort sets them when it opens a port and fails where the device has none; preloaded
+/* Stand-in for the modem control lines (DTR, RTS), the custom baud rates, the parity and the output flush of a serial
+   port on a pseudo-terminal: Mono's SerialPort sets them when it opens a port and fails where the device has none; preloaded
    (LD_PRELOAD), this makes those requests succeed on a pseudo-terminal, so that the program's serial ports can talk to
    the stand-ins. */
 #define _GNU_SOURCE
@@ -8,6 +8,8 @@
 #include <stdarg.h>
 #include <string.h>
 #include <sys/ioctl.h>
+#include <sys/stat.h>
+#include <sys/sysmacros.h>
 #include <termios.h>
 #include <linux/serial.h>
 
@@ -47,4 +49,20 @@ int tcsetattr(int fd, int optional_actions, const struct termios *termios_p)
         return real_tcsetattr(fd, optional_actions, &t);
     }
     return r;
+}
+
+/* on a serial line the bytes written before a port was closed have left; on a pseudo-terminal they wait for the other
+   end to read them, and an output flush of the reopened port would drop them: there (device majors 136-143) only the
+   input is flushed */
+int tcflush(int fd, int queue_selector)
+{
+    static int (*real_tcflush)(int, int);
+    if (!real_tcflush) real_tcflush = dlsym(RTLD_NEXT, "tcflush");
+    struct stat st;
+    if (queue_selector != TCIFLUSH && fstat(fd, &st) == 0 && S_ISCHR(st.st_mode) && major(st.st_rdev) >= 136 && major(st.st_rdev) <= 143)
+    {
+        if (queue_selector == TCOFLUSH) return 0;
+        queue_selector = TCIFLUSH;
+    }
+    return real_tcflush(fd, queue_selector);
 }

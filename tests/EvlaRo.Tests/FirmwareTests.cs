@@ -86,10 +86,11 @@ namespace EvlaRo.Tests
 
             JalrevioUpdater.ComPort = $"{dir}/pc";
             JalrevioUpdater.Parity = ModBusGARDENIA.RS232Parity.None;
-            JalrevioUpdater.EnableBootFile = JalrevioUpdater.EnableConfFile = JalrevioUpdater.EnableBakFwFile = false;
-            JalrevioUpdater.EnableFwFile = true;
-            JalrevioUpdater.FirmwareFilename = settings.FileJalrevioFW;
+            JalrevioUpdater.EnableBootFile = JalrevioUpdater.EnableConfFile = false;
+            JalrevioUpdater.EnableFwFile = JalrevioUpdater.EnableBakFwFile = true;
+            JalrevioUpdater.FirmwareFilename = JalrevioUpdater.BackupFilename = settings.FileJalrevioFW;
             JalrevioUpdater.Qspi_Firmware_Offset = settings.OffsetFirmwareFile;
+            JalrevioUpdater.Qspi_Backup_Offset = 22;
             JalrevioUpdater.StartJalrevioProg();
 
             Assert.True(JalrevioUpdater.Out_Result == 1, JalrevioUpdater.Out_Message_display);
@@ -97,6 +98,8 @@ namespace EvlaRo.Tests
             Assert.Equal(loader, drive.JalrevioLoader.Take(loader.Length));
             // pagine da 4096 byte dalla 507; l'ultima completata con 0xFF
             Assert.Equal(firmware.Concat(Enumerable.Repeat((byte)0xFF, 8192 - 5000)), drive.Qspi.Skip(507 * 4096).Take(8192));
+            // la copia di riserva, dopo il riavvio del modulo che chiude il primo file
+            Assert.Equal(drive.Qspi.Skip(507 * 4096).Take(8192), drive.Qspi.Skip(22 * 4096).Take(8192));
         }
     }
 }

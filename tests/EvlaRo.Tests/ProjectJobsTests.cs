@@ -193,7 +193,7 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
-        public void IPulsantiDegliIngressiEUsciteAnalogicheApronoIlLoroEditor()
+        public void IPulsantiDegliIngressiEUsciteAnalogicheEDelleUsciteDigitaliApronoIlLoroEditor()
         {
             ApriBancoECollega(false);
             var progetto = (chfrmProject)w.Form.GetChildForm();
@@ -214,6 +214,15 @@ namespace EvlaRo.Tests
                     Pulsanti(capacita)[0].PerformClick();
                     Assert.IsType(editor, Trova("panelEditor").Controls.Cast<Control>().Single());
                 });
+
+            // l'editor di un'uscita digitale dice quale campo e quale pulsante è quale
+            w.Ui(() =>
+            {
+                Pulsanti(IOCapability.EnumIOCapability.Digital_Output)[0].PerformClick();
+                Control uscita = Trova("panelEditor").Controls.Cast<Control>().Single();
+                Assert.All(new[] { "rjLabel1", "rjLabel2", "rjLabel3", "rjLabel4", "rjLabel10", "rjLabel11", "btnCopyToOnline", "btnCopyToOffline" },
+                    nome => Assert.NotEqual("", Controllo<Control>(uscita, nome).Text));
+            });
         }
 
         [Fact]
@@ -232,6 +241,10 @@ namespace EvlaRo.Tests
             w.Ui(() => Assert.Equal(3, griglia.RowCount));
             w.Ui(() => Assert.All(griglia.Rows.Cast<DataGridViewRow>().Take(2), r => Assert.IsAssignableFrom<Image>(r.Cells[2].FormattedValue)));
             Assert.NotEqual("", asse.CodeBin);          // compilato all'apertura della pagina
+
+            // toolbox, pulsanti e griglia non si coprono: ognuno tocca solo sé stesso
+            Rectangle[] posti = w.Ui(() => griglia.Parent.Controls.Cast<Control>().Select(c => c.Bounds).ToArray());
+            Assert.All(posti, a => Assert.Single(posti, b => b.IntersectsWith(a)));
         }
 
         [Fact]
