@@ -245,7 +245,7 @@ namespace EvlaRo._2._2.FormsPages
 
                 // Azzeramento
                 Register? rmodeOnline = axisSelected.GetRegister("Rhmode", true);
-                if (online && ActiveControl != cbTipoAzzeramento_Online)
+                if (online && rmodeOnline is not null && ActiveControl != cbTipoAzzeramento_Online)
                 {
                     Enum.TryParse(rmodeOnline.Online.Value.ToString(), out AxisHomeDefinition.EnumHomeModes rmode);
                     cbTipoAzzeramento_Online.SelectComboBoxKvByEnum(rmode);
@@ -443,13 +443,13 @@ namespace EvlaRo._2._2.FormsPages
         {
             if (!ProgramData.ComandiComunicazione.CheckConnected() || axisSelected is null) return;
             decimal? val = ComandiAxisExtension.ReadRegisterOnlineSYNC(axisSelected, "Rvel");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrtvel", val.Value);
+            if (val is not null) axisSelected.WriteRegisterOnlineSYNC("Rstrtvel", val.Value);
             val = ComandiAxisExtension.ReadRegisterOnlineSYNC(axisSelected, "Rvss");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrtvss", val.Value);
+            if (val is not null) axisSelected.WriteRegisterOnlineSYNC("Rstrtvss", val.Value);
             val = ComandiAxisExtension.ReadRegisterOnlineSYNC(axisSelected, "Racc");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrtacc", val.Value);
+            if (val is not null) axisSelected.WriteRegisterOnlineSYNC("Rstrtacc", val.Value);
             val = ComandiAxisExtension.ReadRegisterOnlineSYNC(axisSelected, "Rdec");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrtdec", val.Value);
+            if (val is not null) axisSelected.WriteRegisterOnlineSYNC("Rstrtdec", val.Value);
         }
 
         private void btnCopyMovmentStartOnlineToOffline_Click(object sender, EventArgs e)
