@@ -132,17 +132,19 @@ public partial class frmEncoder : RJBaseForm, ISendReciveDataForm, ISaveOpenData
     public void SendPageData()
     {
         ActiveControl = null;
-        RENCMOTFBK.Offline.DownloadRequest = true;
+        if (RENCMOTFBK != null)
+            RENCMOTFBK.Offline.DownloadRequest = true;
 
 
-        ucEncOffline.SendRegistersToDrive();
+        ucEncOffline?.SendRegistersToDrive();
     }
 
     public void ReceivePageData()
     {
         ActiveControl = null;
-        RENCMOTFBK.Online.UploadRequest = true;
-        ucEncOffline.ReceiveRegistersFromDrive();
+        if (RENCMOTFBK != null)
+            RENCMOTFBK.Online.UploadRequest = true;
+        ucEncOffline?.ReceiveRegistersFromDrive();
     }
 
     #endregion
@@ -215,7 +217,7 @@ public partial class frmEncoder : RJBaseForm, ISendReciveDataForm, ISaveOpenData
         {
             selectENC3_ABS();
         }
-
+        updating = false;
     }
 
     private void timerRefresh_Tick(object sender, EventArgs e)
