@@ -360,7 +360,7 @@ namespace EvlaRo._2._2.FormsPages
                 int fwV = ((fw >> 8) * 100) + ((fw) & 0xFF);
                 if (fwV < 615)
                 {
-                    return axis.WriteRegisterOfflineAndOnlineSYNC("Rmotencpuls", impEnc);
+                    return axis.WriteRegisterOfflineAndOnlineSYNC(fwV < 554 ? "Rmotencpuls" : "Renc1pulse", impEnc);
                 }
                 else
                 {
@@ -629,11 +629,15 @@ namespace EvlaRo._2._2.FormsPages
                 axis.WriteRegisterOnlineSYNC("Rcmd1wr", 0); // svuota comandi in coda
                 axis.WriteRegisterOnlineSYNC("Rcmd1wr", 2); // richiede il test
                 var dt1 = DateTime.Now;
+                bool completato = false;
                 while (true)
                 {
                     var result = axis.ReadRegisterOnlineSYNC("Rcmd1rd");
                     if ((result != null) && (Tools.GetBit((int)result, 1) == true)) // se test completato
+                    {
+                        completato = true;
                         break;
+                    }
                     if (((DateTime.Now - dt1).TotalSeconds > TIMEOUT_S) || abortTest)
                         break;
                     updateStatusGUI(lblStatoTest1, ResourceTranslation.InCorso, btnTestResult1, RJColors.FireOpal);
@@ -644,7 +648,7 @@ namespace EvlaRo._2._2.FormsPages
                 decimal? al32 = axis.ReadRegisterOnlineSYNC("Ralarm32");
                 base.Invoke(new Action(() =>
                 {
-                    if (al32 == 0)
+                    if (completato && al32 == 0)
                     {
                         updateStatusGUI(lblStatoTest1, ResourceTranslation.TestFasiCorretto, btnTestResult1, RJColors.Confirm);
                     }
