@@ -283,7 +283,7 @@ namespace EvlaRo
             }
 
             //If the path has no intermediate points defined add one, creating a right angle
-            if (waypoints.Count < 2 && source.HasValue && target.HasValue)
+            if (waypoints.Count == 0 && source.HasValue && target.HasValue)
             {
                 float px = target.Value.X;
                 float py = source.Value.Y;
