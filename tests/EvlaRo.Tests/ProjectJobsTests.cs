@@ -193,6 +193,26 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void UnDriveDiUnAssePortatoATreAssiSiConferma()
+        {
+            ApriBancoECollega(false);      // il drive del Banco ha un asse
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            Form drive = w.Ui(() =>
+            {
+                Controllo<Button>(progetto, "rjButtonEditDrive").PerformClick();
+                Form pagina = progetto.GetActiveFormPage()!;
+                Controllo<RJCodeUI_M1.RJControls.RJComboBox>(pagina, "cbFamiglia").SelectComboBoxKvByEnum(DriveDefinition.EnumDriveFamily._2204);
+                for (int i = 0; i < 3; i++)
+                    Controllo<EvlaRo._2._3.ControlliAusiliari.ucAxisMode>(pagina, "ucAxisMode" + i).SetMode(EnumRegistri.ENUM_RCONFIG.OPEN_LOOP_POSITION);
+                return pagina;
+            });
+
+            w.Esegui(Controllo<Button>(drive, "btnConferma").PerformClick, FinestraPrincipale.Si);
+
+            Assert.Equal(3, ProgramData.Progetto.GetDriveSelected().GetNumOfAxesInDrive());
+        }
+
+        [Fact]
         public void IPulsantiDegliIngressiEUsciteAnalogicheEDelleUsciteDigitaliApronoIlLoroEditor()
         {
             ApriBancoECollega(false);

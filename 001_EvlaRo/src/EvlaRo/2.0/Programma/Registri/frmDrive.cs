@@ -1209,8 +1209,8 @@ namespace EvlaRo
             if (RJMessageBox.ShowYesNo(ResourceTranslation.CaricareIValoriDiDefaultDriveMotoreEncoderAllarmiDellAsse) == DialogResult.Yes)
             {
                 Enabled = false;
-                bindGuiToDrive(originalDrive);
-                LoadDeafultParametersForConfiguration(originalDrive, axisNumber, true, true, true, true, 0);
+                bindGuiToDrive(originalDrive ?? editedDrive);
+                LoadDeafultParametersForConfiguration(originalDrive ?? editedDrive, axisNumber, true, true, true, true, 0);
                 Enabled = true;
                 RJMessageBox.ShowInformation(ResourceTranslation.Completato);
             }
@@ -1380,7 +1380,7 @@ namespace EvlaRo
 
                     #endregion
 
-                    alarmMaskPreConfiguration(axisOriginal);
+                    if (axisOriginal != null) alarmMaskPreConfiguration(axisOriginal);
                 }
 
                 // If any asked and confirmed, do the configuration reset
