@@ -519,7 +519,12 @@ namespace EvlaRo
             {
                 ProgramData.Connetti(drive, a);
                 if (CheckAxisStopppedDisabled(a, checkStop, checkDisable))
+                {
+                    //Reimposto l'asse precedente
+                    if (curAxis != ProgramData.Progetto.GetAxisSelected())
+                        ProgramData.Connetti(drive, curAxis);
                     return true;
+                }
             }
 
             //Reimposto l'asse precedente
@@ -582,7 +587,7 @@ namespace EvlaRo
             if (!CheckConnected())
                 return (false, ResourceTranslation.NonOnline);
 
-            short rstsPrg = (short)axis.ReadRegisterOnlineSYNC("Rstsprg");
+            short rstsPrg = (short)(axis.ReadRegisterOnlineSYNC("Rstsprg") ?? 0);
             if (ToolsGARDENIA.Tools.GetBit(rstsPrg, WelroBex.Axis.BitStatoProgramma.RunBit_s0))
                 return (false, ResourceTranslation.ProgrammaGiaAvviato);
             if (!ToolsGARDENIA.Tools.GetBit(rstsPrg, WelroBex.Axis.BitStatoProgramma.TaskStart_s1))
@@ -592,7 +597,7 @@ namespace EvlaRo
                 return (false, ResourceTranslation.ComandoDiAvvioNonAccettato);
 
             Thread.Sleep(250);//needs a good delay or wait reading status RunBit to be set
-            rstsPrg = (short)axis.ReadRegisterOnlineSYNC("Rstsprg");
+            rstsPrg = (short)(axis.ReadRegisterOnlineSYNC("Rstsprg") ?? 0);
             if (!ToolsGARDENIA.Tools.GetBit(rstsPrg, WelroBex.Axis.BitStatoProgramma.RunBit_s0))
                 return (false, ResourceTranslation.IlProgrammaNonSiAvvia);
 
@@ -694,7 +699,7 @@ namespace EvlaRo
 
             axis.WriteRegisterOnlineSYNC("Rloadsav", 151); //151xPS
 
-            bool ok;
+            bool ok = true;
             int cnt = 0;
             foreach (byte b in data)
             {
@@ -705,7 +710,7 @@ namespace EvlaRo
                 cnt++;
             }
 
-            ok = axis.WriteRegisterOnlineSYNC("Rprofinetnamechr", 0);
+            ok = axis.WriteRegisterOnlineSYNC("Rprofinetnamechr", 0) && ok;
 
 
             if (!axis.WriteRegisterOnlineSYNC("Rloadsav", 150)) //150xPW Scrittura
@@ -737,11 +742,12 @@ namespace EvlaRo
                             var reg_Rindfamily = WelroBex.AppDatabase.DatabaseRegistri.Where(r => r.Name == "Rindfamily").FirstOrDefault();
                             var reg_Rindmodel = WelroBex.AppDatabase.DatabaseRegistri.Where(r => r.Name == "Rindmodel").FirstOrDefault();
                             var reg_Rindfieldbus = WelroBex.AppDatabase.DatabaseRegistri.Where(r => r.Name == "Rindfieldbus").FirstOrDefault();
-                            var valIndFamily = (ushort)reg_Rindfamily.ReadRegisterOnlineSYNC();
-                            var valIndModel = (ushort)reg_Rindmodel.ReadRegisterOnlineSYNC();
-                            var valIndFieldbus = (ushort)reg_Rindfieldbus.ReadRegisterOnlineSYNC();
+                            var valIndFamily = reg_Rindfamily.ReadRegisterOnlineSYNC();
+                            var valIndModel = reg_Rindmodel.ReadRegisterOnlineSYNC();
+                            var valIndFieldbus = reg_Rindfieldbus.ReadRegisterOnlineSYNC();
+                            if (valIndFamily == null || valIndModel == null || valIndFieldbus == null) return null;
 
-                            var ind = WelroBex.Indexer.GetIndexerByRegs(valIndFamily, valIndModel, valIndFieldbus);
+                            var ind = WelroBex.Indexer.GetIndexerByRegs((ushort)valIndFamily, (ushort)valIndModel, (ushort)valIndFieldbus);
                             if (ind == null) return null;
                             return ind.Name;
                         }
