@@ -287,6 +287,8 @@ namespace EvlaRo
                 //aggiorna anche le colonne valore per aggiornare il numero di decimali correnti
                 dgvData.Rows[e.RowIndex].Cells["Offline"] = DataGridBinder.GetEditControlForRegister(reg);
                 dgvData.Rows[e.RowIndex].Cells["Online"] = DataGridBinder.GetEditControlForRegister(reg);
+                ApplyValueCellSettings(dgvData.Rows[e.RowIndex].Cells["Offline"], reg, true);
+                ApplyValueCellSettings(dgvData.Rows[e.RowIndex].Cells["Online"], reg, false);
             }
             if (e.ColumnIndex == dgvData.Columns["Offline"].Index)
             {
@@ -299,6 +301,24 @@ namespace EvlaRo
                 EvlaRo.ProgramData.ComandiComunicazione.WriteRegisterOnline(reg, newVal);
             }
             editing = false;
+        }
+
+        private static void ApplyValueCellSettings(DataGridViewCell cell, Register reg, bool offline)
+        {
+            if (cell is DataGridViewNumericUpDownCell n)
+            {
+                n.DecimalPlaces = reg.Decimals;
+                n.MinValue = reg.ValoreMinimo;
+                n.MaxValue = reg.ValoreMassimo;
+            }
+            cell.Value = DataGridBinder.RegisterToCellValue(reg, offline ? reg.Offline.Value : reg.Online.Value, cell);
+            if (reg.AccessoDato == Register.EnumDataPermission.None || (offline && !reg.TransferRequired))
+            {
+                cell.ReadOnly = true;
+                if (offline)
+                    cell.Style.ForeColor = Color.White;
+                cell.Style.BackColor = RJColors.Deactive;
+            }
         }
         #endregion
 
@@ -526,6 +546,8 @@ namespace EvlaRo
 
         public Register? GetSelectedRegister()
         {
+            if (dgvData.SelectedRows.Count == 0)
+                return null;
             return GetRegisterAtRow(dgvData.SelectedRows[0].Index);
         }
 
