@@ -64,6 +64,7 @@ namespace EvlaRo._2._2.FormsPages
         private Point? prevPosition = null;
         private int readScopeDataPointer = 0;
         private readonly WelroBex.Register[] REGS_Channels = new WelroBex.Register[4];
+        private readonly WelroBex.Register[] acquiredChannels = new WelroBex.Register[4];
         private WelroBex.Register? REG_Trigger = null;
 
         private readonly Dictionary<string, TimeSpan> timeBases = new Dictionary<string, TimeSpan>()
@@ -135,6 +136,7 @@ namespace EvlaRo._2._2.FormsPages
             REGS_Channels[1] = regs.Where(r => r.Online.IdMbAddr == dataCh2).FirstOrDefault();
             REGS_Channels[2] = regs.Where(r => r.Online.IdMbAddr == dataCh3).FirstOrDefault();
             REGS_Channels[3] = regs.Where(r => r.Online.IdMbAddr == dataCh4).FirstOrDefault();
+            Array.Copy(REGS_Channels, acquiredChannels, REGS_Channels.Length);
             var timeBaseMicroseconds = timeBase * dt;
             for (int i = 0; i < cbTimeBase.Items.Count; i++)
             {
@@ -379,7 +381,7 @@ namespace EvlaRo._2._2.FormsPages
                 this.scopeStarted = false;
                 var rawScopeData = new List<short>();
                 int readOffset = 0;
-                var totSampleToRequest = (int)axisSelected.ReadRegisterOnlineSYNC("Rscopesamples");
+                var totSampleToRequest = (int)(axisSelected.ReadRegisterOnlineSYNC("Rscopesamples") ?? this.totSampleToRequest);
 
                 while (readOffset < totSampleToRequest)
                 {
@@ -448,6 +450,7 @@ namespace EvlaRo._2._2.FormsPages
                 regData2.WriteValueOnlineAndOffline(REGS_Channels[1] == null ? 65535 : REGS_Channels[1].Online.IdMbAddr);
                 regData3.WriteValueOnlineAndOffline(REGS_Channels[2] == null ? 65535 : REGS_Channels[2].Online.IdMbAddr);
                 regData4.WriteValueOnlineAndOffline(REGS_Channels[3] == null ? 65535 : REGS_Channels[3].Online.IdMbAddr);
+                Array.Copy(REGS_Channels, acquiredChannels, REGS_Channels.Length);
 
                 var regCmdTrg = axisSelected.GetRegister("Rscopedtrg");
                 regCmdTrg.WriteValueOnlineAndOffline(REG_Trigger == null ? 65535 : REG_Trigger.Online.IdMbAddr);
@@ -524,12 +527,12 @@ namespace EvlaRo._2._2.FormsPages
             var inputIndex = 0;
             var index = 0;
             var rawScopeDataArray = rawScopeData.ToArray();
-            var anyChannel = REGS_Channels.Any(r => r != null);
+            var anyChannel = acquiredChannels.Any(r => r != null);
             while (anyChannel && inputIndex < rawScopeDataArray.Length)
             {
                 var time = index * timeBasespan;
                 var channelIndex = 0;
-                foreach (var reg in REGS_Channels)
+                foreach (var reg in acquiredChannels)
                 {
                     if (reg != null)
                     {
@@ -560,21 +563,21 @@ namespace EvlaRo._2._2.FormsPages
             var i = 0;
             foreach (var channelData in dataChannel)
             {
-                if (channelData.Count > 0 && REGS_Channels[i] != null)
+                if (channelData.Count > 0 && acquiredChannels[i] != null)
                 {
                     series.Add(new Series()
                     {
-                        legend = REGS_Channels[i].Name,
+                        legend = acquiredChannels[i].Name,
                         data = dataChannel[i],
-                        unit = REGS_Channels[i].UM,
-                        dec = (byte)REGS_Channels[i].Decimals,
+                        unit = acquiredChannels[i].UM,
+                        dec = (byte)acquiredChannels[i].Decimals,
                         line = new LineOption()
                         {
                             lineWidth = 3f
                         },
                         yaxis = (byte)(toogleUseSameYAxis.Checked ? 0 : series.Count)
                     });
-                    if (!toogleUseSameYAxis.Checked) yaxes.Add(new YAxisOption() { title = REGS_Channels[i].Name });
+                    if (!toogleUseSameYAxis.Checked) yaxes.Add(new YAxisOption() { title = acquiredChannels[i].Name });
                 }
                 i++;
             }
