@@ -573,6 +573,9 @@ namespace EvlaRo
             if (finput != null)
             {
                 precEnable = finput.Enabled;
+                for (int h = gb.Controls.Count - 1; h >= 0; h--)
+                    if (gb.Controls[h] is Button && gb.Controls[h].Tag == finput)
+                        gb.Controls.RemoveAt(h);
                 gb.Controls.Remove(finput);
                 finput = null;
             }
@@ -628,7 +631,7 @@ namespace EvlaRo
                     }
                 }
                 SetItemsWidth(ref w);
-                if (w.DropDownStyle != ComboBoxStyle.DropDown)
+                if (w.DropDownStyle != ComboBoxStyle.DropDown && w.Items.Count > 0)
                 {
                     w.SelectedIndex = 0;
                 }
