@@ -193,6 +193,22 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void IlDriveSpostatoSuOGiuRestaQuelloSelezionato()
+        {
+            ApriBancoECollega(false);
+            var progetto = (chfrmProject)w.Form.GetChildForm();
+            Action Voce(string nome) => ((ToolStripMenuItem)typeof(chfrmProject).GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.GetValue(progetto)!).PerformClick;
+            w.Ui(Voce("copiaToolStripMenuItem"));
+            w.Ui(Voce("incollaToolStripMenuItem"));       // la copia, in fondo e selezionata
+            Drive copia = ProgramData.Progetto.Drives[1];
+
+            w.Ui(Voce("spostaSuToolStripMenuItem"));
+            Assert.Same(copia, ProgramData.Progetto.GetDriveSelected());
+            w.Ui(Voce("spostaGiùToolStripMenuItem"));
+            Assert.Same(copia, ProgramData.Progetto.GetDriveSelected());
+        }
+
+        [Fact]
         public void UnDriveDiUnAssePortatoATreAssiSiConferma()
         {
             ApriBancoECollega(false);      // il drive del Banco ha un asse

@@ -706,6 +706,7 @@ namespace EvlaRo
                 ProgramData.Progetto.Drives.RemoveAt(index);
                 index = (ushort)(index - 1);
                 ProgramData.Progetto.Drives.Insert(index, drive);
+                ProgramData.Progetto.SelectedDriveIndex = index;
                 CaricaProgetto(false, true, null);
             }
         }
@@ -719,6 +720,7 @@ namespace EvlaRo
                 ProgramData.Progetto.Drives.RemoveAt(index);
                 index = (ushort)(index + 1);
                 ProgramData.Progetto.Drives.Insert(index, drive);
+                ProgramData.Progetto.SelectedDriveIndex = index;
                 CaricaProgetto(false, true, null);
             }
         }
