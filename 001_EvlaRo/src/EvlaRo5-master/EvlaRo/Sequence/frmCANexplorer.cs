@@ -87,6 +87,8 @@ namespace EvlaRo
         /// <param name="filter">Filter</param>
         private void LoadRegisterCANrows(string filter)
         {
+            if (CANObjects == null)
+                return;
             List<RegisterCAN> FilteredObjects = new List<RegisterCAN>(CANObjects);
             if (filter != "")
             {
@@ -196,16 +198,19 @@ namespace EvlaRo
                 if (axisselected == null || !connected) return;
                 var objId = dgvCANObjects.Rows[e.RowIndex].Cells["ObjectId"].Value.ToString();
                 RegisterCAN? reg = CANObjects.Where(c => c.ObjectId == objId).FirstOrDefault();
-                Register regCANidx = axisselected!.GetRegister("Rcanidx");
-                Register regCANsubidx = axisselected!.GetRegister("Rcansub");
-                Register regCANcommand = axisselected!.GetRegister("Rcancmd");
-                Register regCANnew = axisselected!.GetRegister("Rcannew");
-                UInt16 index = Convert.ToUInt16(objId.Substring(0, 4), 16);
-                regCANidx.WriteValue((decimal)index);
-                int subidx = Convert.ToInt16(reg.SubNumber, 16);
-                regCANsubidx.WriteValue(subidx);
-                regCANnew.WriteValue(newvalue);
-                regCANcommand.WriteValue(1);
+                lock (lockBusy)
+                {
+                    Register regCANidx = axisselected!.GetRegister("Rcanidx");
+                    Register regCANsubidx = axisselected!.GetRegister("Rcansub");
+                    Register regCANcommand = axisselected!.GetRegister("Rcancmd");
+                    Register regCANnew = axisselected!.GetRegister("Rcannew");
+                    UInt16 index = Convert.ToUInt16(objId.Substring(0, 4), 16);
+                    regCANidx.WriteValue((decimal)index);
+                    int subidx = Convert.ToInt16(reg.SubNumber, 16);
+                    regCANsubidx.WriteValue(subidx);
+                    regCANnew.WriteValue(newvalue);
+                    regCANcommand.WriteValue(1);
+                }
             }
             editing = false;
         }
@@ -218,17 +223,20 @@ namespace EvlaRo
         private void bwRefresh_DoWork(object sender, DoWorkEventArgs e)
         {
             if (this.DesignMode || this.IsDisposed || this.Disposing || !this.Visible) return;
+            var rows = (List<(int Index, DataGridViewCell Cell, string ObjId)>)Invoke(new Func<List<(int Index, DataGridViewCell Cell, string ObjId)>>(() =>
+                dgvCANObjects.Rows.Cast<DataGridViewRow>().Where(r => r.Displayed)
+                .Select(r => (r.Index, r.Cells["Value"], r.Cells["ObjectId"].Value.ToString()!)).ToList()));
             lock (lockBusy)
             {
                 bool connected = ProgramData.ComandiComunicazione!.CheckConnected();
                 var axisselected = ProgramData.Progetto.GetAxisSelected();
                 if (axisselected != null && connected)
                 {
-                    foreach (DataGridViewRow row in dgvCANObjects.Rows)
+                    foreach (var row in rows)
                     {
-                        if (row.Displayed && !editing && !IsDisposed && !Disposing)
+                        if (!editing && !IsDisposed && !Disposing)
                         {
-                            var objId = row.Cells["ObjectId"].Value.ToString();
+                            var objId = row.ObjId;
                             RegisterCAN? reg = CANObjects.Where(c => c.ObjectId == objId).FirstOrDefault();
                             Register regCANidx = axisselected!.GetRegister("Rcanidx");
                             Register regCANsubidx = axisselected!.GetRegister("Rcansub");
@@ -246,12 +254,8 @@ namespace EvlaRo
 
                             if (!IsDisposed && !Disposing && row.Index > -1)
                             {
-                                var cell = row.Cells["Value"];
-                                if (!cell.IsInEditMode)
-                                {
-                                    cell.Value = DataGridBinder.RegisterToCellValue(reg, reg.Online.Value, cell);
-                                    bwRefresh.ReportProgress(row.Index, new CellAndRegisterCAN(cell, reg));
-                                }
+                                var cell = row.Cell;
+                                bwRefresh.ReportProgress(row.Index, new CellAndRegisterCAN(cell, reg));
                             }
                             Thread.Sleep(50);
                         }
@@ -272,8 +276,11 @@ namespace EvlaRo
                 return;
             if (e.UserState is CellAndRegisterCAN userState)
             {
+                if (e.ProgressPercentage >= dgvCANObjects.Rows.Count)
+                    return;
                 var axisselected = ProgramData.Progetto.GetAxisSelected();
-                userState.Cell.Value = DataGridBinder.RegisterToCellValue(userState.RegCAN, userState.RegCAN.Online.Value, userState.Cell);
+                if (!userState.Cell.IsInEditMode)
+                    userState.Cell.Value = DataGridBinder.RegisterToCellValue(userState.RegCAN, userState.RegCAN.Online.Value, userState.Cell);
                 Color colordefault = dgvCANObjects.Rows[e.ProgressPercentage].DefaultCellStyle.BackColor;
                 Color colorback = UIAppearance.BackgroundColor;
                 Color colordark = ColorEditor.Darken(colordefault, 15);
