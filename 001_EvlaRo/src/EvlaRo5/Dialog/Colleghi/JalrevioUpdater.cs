@@ -146,40 +146,40 @@ namespace Jalrevio
                         do
                         {
                             ftStatus = myFtdiDevice.GetPinStates(ref DataBus);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         DataBus &= (byte)~BIT2;
 
                         do
                         {
                             ftStatus = myFtdiDevice.SetBitMode(DataBus, 0x20);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         Thread.Sleep(200);
 
                         do
                         {
                             ftStatus = myFtdiDevice.GetPinStates(ref DataBus);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         DataBus &= (byte)~BIT3;
 
                         do
                         {
                             ftStatus = myFtdiDevice.SetBitMode(DataBus, 0x20);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         do
                         {
                             ftStatus = myFtdiDevice.GetPinStates(ref DataBus);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         DataBus |= (byte)BIT2;
 
                         do
                         {
                             ftStatus = myFtdiDevice.SetBitMode(DataBus, 0x20);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         //LIBERA IN BASSO
                         Thread.Sleep(500);
@@ -187,21 +187,27 @@ namespace Jalrevio
                         do
                         {
                             ftStatus = myFtdiDevice.GetPinStates(ref DataBus);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
                         DataBus |= (byte)(BIT2 | BIT3);
 
                         do
                         {
                             ftStatus = myFtdiDevice.SetBitMode(DataBus, 0x20);
-                        } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                        } while (RetryPinOp(ftStatus));
 
-                        RetVal = true;
+                        RetVal = ftStatus == FTDI.FT_STATUS.FT_OK;
                     }
                 }
                 myFtdiDevice.Close();
             }
             return RetVal;
+        }
+        private static bool RetryPinOp(FTDI.FT_STATUS status)
+        {
+            return status != FTDI.FT_STATUS.FT_OK && myFtdiDevice != null && myFtdiDevice.IsOpen && !AntLdrExitRequest
+                && status != FTDI.FT_STATUS.FT_IO_ERROR && status != FTDI.FT_STATUS.FT_DEVICE_NOT_FOUND
+                && status != FTDI.FT_STATUS.FT_DEVICE_NOT_OPENED && status != FTDI.FT_STATUS.FT_INVALID_HANDLE;
         }
         public static void StartJalrevioProg()
         {
