@@ -27,13 +27,17 @@ namespace Firmware
 
         public static FirmwareUpdaterSettings ReadFromPackedFile(string path)
         {
-            ZipArchiveEntry entry = ZipFile.OpenRead(path).Entries.Where(e => e.FullName.EndsWith(".json", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
-            if (entry != null)
+            using (ZipArchive archive = ZipFile.OpenRead(path))
             {
-                return JsonConvert.DeserializeObject<FirmwareUpdaterSettings>(new StreamReader(entry.Open()).ReadToEnd());
+                ZipArchiveEntry entry = archive.Entries.Where(e => e.FullName.EndsWith(".json", StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+                if (entry != null)
+                {
+                    using (StreamReader reader = new StreamReader(entry.Open()))
+                        return JsonConvert.DeserializeObject<FirmwareUpdaterSettings>(reader.ReadToEnd());
+                }
+                else
+                    return null;
             }
-            else
-                return null;
         }
     }
 }
