@@ -170,6 +170,7 @@ namespace EvlaRo
                 RJMessageBox.ShowError(ResourceTranslation.NonOnline);
                 DialogResult = DialogResult.Cancel;
                 Close();
+                return;
             }
             else
             {
@@ -194,7 +195,11 @@ namespace EvlaRo
                     if (programOperation != ProgramOperation.Download || (axis.CodeBin == "" || !axis.CodeOptionDownloadVariables))
                     {
                         var VData = ConvertVariablesToMemoryData(axis);
-                        ProgramData.ComandiComunicazione.DownloadVariables(VData, ProgressCallBack);
+                        if (!ProgramData.ComandiComunicazione.DownloadVariables(VData, ProgressCallBack))
+                        {
+                            DialogResult = DialogResult.Cancel;
+                            return;
+                        }
                         ProgressCallBack("", 100);
                     }
                 }
