@@ -22,6 +22,20 @@ namespace EvlaRo._2._5.ControlliAusiliari
 
         private Register RDEFANAINPXX = null;
 
+        private Register GetFunctionRegister()
+        {
+            if (RDEFANAINPXX == null)
+            {
+                string regNameFn = "Rdefanainp";
+                if (AnalogNumber == 1) regNameFn = "Rdefanainp1";
+                if (AnalogNumber == 2) regNameFn = "Rdefanainp2";
+                var axisSelected = ProgramData.Progetto.GetAxisSelected();
+                if (axisSelected != null)
+                    RDEFANAINPXX = axisSelected.GetRegister(regNameFn, true);
+            }
+            return RDEFANAINPXX;
+        }
+
         private void ucAnalogInputConfig_Load(object sender, EventArgs e)
         {
             string regNameVal = "Rmulanainp";
@@ -56,14 +70,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
             numDeadBandOnline.RegisterName = regNameVal;
             numDeadBandOnline.UseOnlineValue = true;
 
-            string regNameFn = "Rdefanainp";
-            if (AnalogNumber == 1) regNameFn = "Rdefanainp1";
-            if (AnalogNumber == 2) regNameFn = "Rdefanainp2";
-            var axisSelected = ProgramData.Progetto.GetAxisSelected();
-            if (axisSelected != null)
-            {
-                RDEFANAINPXX = axisSelected.GetRegister(regNameFn, true);
-            }
+            GetFunctionRegister();
 
             #region Combo funzione
             cbFunzioneOffline.Items.Clear();
@@ -158,7 +165,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
                     if ((this.AnalogNumber == 1)) valueToWrite = this.regAddressDefaultAnalog1;
                     if ((this.AnalogNumber == 2)) valueToWrite = this.regAddressDefaultAnalog2;
                 }
-                RDEFANAINPXX.WriteValue((decimal)valueToWrite, false);
+                GetFunctionRegister()?.WriteValue((decimal)valueToWrite, false);
             }
         }
         private void CbFunzioneOnline_OnSelectedIndexChanged(object sender, EventArgs e)
@@ -172,7 +179,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
                     if ((this.AnalogNumber == 1)) valueToWrite = this.regAddressDefaultAnalog1;
                     if ((this.AnalogNumber == 2)) valueToWrite = this.regAddressDefaultAnalog2;
                 }
-                RDEFANAINPXX.WriteValue((decimal)valueToWrite, true);
+                GetFunctionRegister()?.WriteValue((decimal)valueToWrite, true);
             }
         }
 
@@ -186,7 +193,8 @@ namespace EvlaRo._2._5.ControlliAusiliari
                     var register = axisSelected.GetRegister(item.RegisterName, false);
                     register.WriteValue(register.Online.Value, false);
                 }
-                RDEFANAINPXX.WriteValue(RDEFANAINPXX.Online.Value, false);
+                GetFunctionRegister();
+                RDEFANAINPXX?.WriteValue(RDEFANAINPXX.Online.Value, false);
             }
         }
         private void btnCopyToOnline_Click(object sender, EventArgs e)
@@ -205,7 +213,8 @@ namespace EvlaRo._2._5.ControlliAusiliari
                             register.WriteValue(register.Offline.Value, true);
                         }
                     }
-                    RDEFANAINPXX.WriteValue(RDEFANAINPXX.Offline.Value, true);
+                    GetFunctionRegister();
+                    RDEFANAINPXX?.WriteValue(RDEFANAINPXX.Offline.Value, true);
                 }
             }
         }
