@@ -62,11 +62,12 @@ public partial class frmAvvio : RJBaseForm, ISendReciveDataForm
         if (online && axisSelected != null)
         {
             decimal? data = axisSelected.ReadRegisterOnlineSYNC("Rhvh");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrthvh", data!.Value);
-            data = axisSelected.ReadRegisterOnlineSYNC("Rhvl");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrthvl", data!.Value);
-            data = axisSelected.ReadRegisterOnlineSYNC("Rhacc");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrthacc", data!.Value);
+            decimal? dataVl = axisSelected.ReadRegisterOnlineSYNC("Rhvl");
+            decimal? dataAcc = axisSelected.ReadRegisterOnlineSYNC("Rhacc");
+            if (data == null || dataVl == null || dataAcc == null) return;
+            axisSelected.WriteRegisterOnlineSYNC("Rstrthvh", data.Value);
+            axisSelected.WriteRegisterOnlineSYNC("Rstrthvl", dataVl.Value);
+            axisSelected.WriteRegisterOnlineSYNC("Rstrthacc", dataAcc.Value);
         }
     }
     private void btnCopyHomeStartOnlineToOffline_Click(object sender, EventArgs e)
@@ -105,7 +106,8 @@ public partial class frmAvvio : RJBaseForm, ISendReciveDataForm
         if (online && axisSelected != null)
         {
             decimal? valore = axisSelected.ReadRegisterOnlineSYNC("Rhmode");
-            axisSelected.WriteRegisterOnlineSYNC("Rstrthmode", valore!.Value);
+            if (valore.HasValue)
+                axisSelected.WriteRegisterOnlineSYNC("Rstrthmode", valore.Value);
         }
     }
     private void btnCopyTipoAzzeramentoOnlineStartToOffline_Click(object sender, EventArgs e)
