@@ -364,7 +364,8 @@ namespace EvlaRo
             }
             else
             {
-                tbBackupFile.Text = tbFirmwareFile.Text;
+                BackupFile = FirmwareFile;
+                tbBackupFile.Text = Path.GetFileName(BackupFile);
                 tbBackupFile.Enabled = false;
                 butBackupFileName.Enabled = false;
                 nudOffsetBackupFile.Enabled = false;
