@@ -142,7 +142,7 @@ namespace EvlaRo
         {
             Axis axis = ProgramData.Progetto.GetAxisSelected();
 
-            CompilerResult cr = Compiler.Compila(axis.CodeTextual, Compiler.TipoSorgente.Testo);
+            CompilerResult cr = Compiler.Compila(axis?.CodeTextual ?? textCodeBox.Text, Compiler.TipoSorgente.Testo);
             if (refreshGUI == true)
             {
                 listBoxCompilerMessages.Items.Clear();
@@ -157,12 +157,12 @@ namespace EvlaRo
                 string[] code = cr.Result.Select(l => l.Compiled).ToArray();
                 var r = Compiler.BuildFromBin(code);
                 OfflineCheckSum = Compiler.CalculateProgramCheckSum(r.Item4);
-                axis.CodeBin = String.Join("\r\n", code);
+                if (axis != null) axis.CodeBin = String.Join("\r\n", code);
             }
             else
             {
                 OfflineCheckSum = 0;
-                axis.CodeBin = "";
+                if (axis != null) axis.CodeBin = "";
             }
 
             return cr;
