@@ -215,6 +215,15 @@ namespace EvlaRo
                             ErroreScrittura = false;
                             USE_BLOCK_READ = true;
                         }
+                        else
+                        {
+                            if (RequestStatus == StatoScansione.RICHIESTA_STOP)
+                            {
+                                ActualStatus = StatoScansione.RICHIESTA_STOP;
+                                RequestStatus = StatoScansione.NO_REQUEST;
+                            }
+                            Thread.Sleep(100);
+                        }
                         break;
                     case StatoScansione.RUN:
 
@@ -222,7 +231,15 @@ namespace EvlaRo
                         var currentAxis = ProgramData.Progetto.GetAxisSelected();
 
                         if (currentDrive == null || currentAxis == null)
+                        {
+                            if (RequestStatus == StatoScansione.RICHIESTA_STOP)
+                            {
+                                ActualStatus = StatoScansione.RICHIESTA_STOP;
+                                RequestStatus = StatoScansione.NO_REQUEST;
+                            }
+                            Thread.Sleep(100);
                             break;
+                        }
 
                         if (isConnecting && !ProgramData.ComandiComunicazione.IsConnecting())
                         {
