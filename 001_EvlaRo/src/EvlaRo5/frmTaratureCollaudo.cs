@@ -319,7 +319,7 @@ namespace EvlaRo
 
         private void bImpostaMacAddress_Click(object sender, EventArgs e)
         {
-            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected())
+            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected() && ProgramData.Progetto.GetAxisSelected() != null)
             {
                 ImpostaMacAddress0();
             }
@@ -328,7 +328,7 @@ namespace EvlaRo
 
         private void bImpostaMacAddressInc1_Click(object sender, EventArgs e)
         {
-            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected())
+            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected() && ProgramData.Progetto.GetAxisSelected() != null)
             {
                 ImpostaMacAddress0();
 
@@ -362,7 +362,7 @@ namespace EvlaRo
 
         private void bImpostaMacAddressInc3_Click(object sender, EventArgs e)
         {
-            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected())
+            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected() && ProgramData.Progetto.GetAxisSelected() != null)
             {
                 ulong thisMac = 0;
                 thisMac = (ulong)(macAddressControlMAC0_Write.GetValue(0));
@@ -426,7 +426,7 @@ namespace EvlaRo
 
         private void bImpostaMacAddress1_Click(object sender, EventArgs e)
         {
-            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected())
+            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected() && ProgramData.Progetto.GetAxisSelected() != null)
             {
                 ImpostaMacAddress1();
             }
@@ -434,7 +434,7 @@ namespace EvlaRo
 
         private void bImpostaMacAddress2_Click(object sender, EventArgs e)
         {
-            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected())
+            if (ProgramData.ComandiComunicazione != null && ProgramData.ComandiComunicazione.CheckConnected() && ProgramData.Progetto.GetAxisSelected() != null)
             {
                 ImpostaMacAddress2();
             }
