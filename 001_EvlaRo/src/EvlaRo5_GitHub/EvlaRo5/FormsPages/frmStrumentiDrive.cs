@@ -456,7 +456,8 @@ namespace EvlaRo._2._2.FormsPages
                                 if (drive.ProfinetNameDriver != "")
                                 {
                                     fProfinetName = ProgramData.ComandiComunicazione.WriteProfinetName(drive.Axes[0], driveUpload.ProfinetName!);
-                                    drive.ProfinetNameDriver = driveUpload.ProfinetName!;
+                                    if (fProfinetName)
+                                        drive.ProfinetNameDriver = driveUpload.ProfinetName!;
                                 }
                             }
                             // Setto Flag a prescindere che si scriva o meno, solo alla prima volta
@@ -487,6 +488,10 @@ namespace EvlaRo._2._2.FormsPages
                             if (!resultProgram)
                             {
                                 _ = RJMessageBox.ShowError(ResourceTranslation.ErroreSuDownloadProgramma);
+                            }
+                            if (!fProfinetName)
+                            {
+                                _ = RJMessageBox.ShowError(ResourceTranslation.ErroreDownload);
                             }
                         }
                     }
