@@ -55,12 +55,14 @@ namespace EvlaRo.Tests
         [Fact]
         public void IlFirmwareDspSiScriveEVerificaNellaFlashDelDrive()
         {
-            // indirizzi di parola: il record 04 dà i 16 bit alti (0x0008: la flash da 0x80000); tra i dati DLE, STX ed ETX
-            Assert.True(AggiornaDsp(Record(4, 0, 0x00, 0x08), Record(0, 0x0000, 0x10, 0x10, 0x02, 0x03, 0x12, 0x34), Record(0, 0x8010, 0xAB, 0xCD), Record(1, 0)),
+            // indirizzi di parola: il record 04 dà i 16 bit alti (0x0008: la flash da 0x80000); tra i dati DLE, STX ed ETX;
+            // l'ultima parola all'inizio di un blocco da 1024 parole
+            Assert.True(AggiornaDsp(Record(4, 0, 0x00, 0x08), Record(0, 0x0000, 0x10, 0x10, 0x02, 0x03, 0x12, 0x34), Record(0, 0x8010, 0xAB, 0xCD), Record(0, 0x8400, 0x56, 0x78), Record(1, 0)),
                 FirmwareUpdater.Out_Message_display);
 
             Assert.Equal(new ushort[] { 0x1010, 0x0203, 0x1234, 0xFFFF }, drive.Flash.Take(4));
             Assert.Equal(0xABCD, drive.Flash[0x8010]);
+            Assert.Equal(0x5678, drive.Flash[0x8400]);
             Assert.All(drive.Flash, w => Assert.NotEqual(0, w));     // ogni settore cancellato prima
         }
 

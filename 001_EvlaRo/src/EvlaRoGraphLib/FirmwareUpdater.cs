@@ -168,7 +168,7 @@ namespace Firmware
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     PioAState &= (byte)~BIT2; // Write 0 to reset DSP
                     PioAState &= (byte)~BIT3; // Write 0 to set boot mode
@@ -176,28 +176,28 @@ namespace Firmware
                     do
                     {
                         ftStatus = ftdi.SetBitMode(PioAState, 0x20);     // Set asynchronous bit-bang mode
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     Thread.Sleep(100);
 
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     PioAState |= (byte)BIT3; // Write 1 to set boot mode
 
                     do
                     {
                         ftStatus = ftdi.SetBitMode(PioAState, 0x20);     // Set asynchronous bit-bang mode
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     Thread.Sleep(100);
 
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     result = true;
                 }
@@ -209,6 +209,13 @@ namespace Firmware
             return (result);
         }
 
+
+        private static bool RetryPinOp(FTDI ftdi, FTDI.FT_STATUS status)
+        {
+            return status != FTDI.FT_STATUS.FT_OK && ftdi.IsOpen && !ExitRequest
+                && status != FTDI.FT_STATUS.FT_IO_ERROR && status != FTDI.FT_STATUS.FT_DEVICE_NOT_FOUND
+                && status != FTDI.FT_STATUS.FT_DEVICE_NOT_OPENED && status != FTDI.FT_STATUS.FT_INVALID_HANDLE;
+        }
 
         public static bool ResBootMode5106(FTDI ftdi, String ComPort)
         {
@@ -257,33 +264,33 @@ namespace Firmware
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     PioAState &= (byte)(~BIT3); // Write 0 to reset DSP
 
                     do
                     {
                         ftStatus = ftdi.SetBitMode(PioAState, 0x20);     // Set asynchronous bit-bang mode
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     PioAState |= (byte)BIT2; // Write 1 to set boot mode
 
                     do
                     {
                         ftStatus = ftdi.SetBitMode(PioAState, 0x20);     // Set asynchronous bit-bang mode
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     Thread.Sleep(100);
 
                     do
                     {
                         ftStatus = ftdi.GetPinStates(ref PioAState);  //Get output
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     // RESTORE PIN OUT
                     PioAState |= (byte)BIT3; // Write 1 to set boot mode
@@ -292,7 +299,7 @@ namespace Firmware
                     do
                     {
                         ftStatus = ftdi.SetBitMode(PioAState, 0x20);     // Set asynchronous bit-bang mode
-                    } while (ftStatus != FTDI.FT_STATUS.FT_OK);
+                    } while (RetryPinOp(ftdi, ftStatus));
 
                     result = true;
                 }
@@ -855,6 +862,7 @@ namespace Firmware
                                         DSP_ADDR_FLASH = 0x320000;
                                         break;
                                     }
+                                case 0xE6:
                                 case 0xED:
                                     {
                                         if (settings.DSPType != DSPTypes.DSP_28232_20MHz)
@@ -1164,7 +1172,7 @@ namespace Firmware
 
                                 Out_Progress_val = (int)startaddr;
 
-                            } while ((startaddr < endaddr));
+                            } while ((startaddr <= endaddr));
 
                             if (Fase_programmazione != StateProgramSeq.ErroreProgrammazione)
                             {
@@ -1232,7 +1240,7 @@ namespace Firmware
 
                                 Out_Progress_val = (int)startaddr;
 
-                            } while ((startaddr < endaddr_flash));
+                            } while ((startaddr <= endaddr_flash));
 
                             if (Fase_programmazione != StateProgramSeq.ErroreProgrammazione)
                             {
