@@ -123,7 +123,7 @@ public class Compiler
         if (flag != 2)
             localResult.AddError(ResourceTranslation.LaSezioneObbligatoriaINDEXERNonEsiste, srcRow);
 
-        var IndexerRowPattern = new Regex("^(SMD|BMD|DMD)\\d\\d\\d\\d(L|H|x)(I|U|S)(M|C|P|E|T|N)");
+        var IndexerRowPattern = new Regex("^(SMD|BMD|DMD)\\d\\d\\d\\d(L|H|X)(I|U|S)(M|C|P|E|T|N)");
         for (int i = srcRow; i < sourceLines.Length; i++)
         {
             var LocRiga = sourceLines[i];
