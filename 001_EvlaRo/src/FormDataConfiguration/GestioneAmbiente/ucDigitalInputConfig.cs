@@ -170,9 +170,9 @@ namespace EvlaRo._2._5.ControlliAusiliari
 
         private void btnCopyToOffline_Click(object sender, EventArgs e)
         {
-            RDEFXX.WriteValue(RDEFXX.GetOnlineValue(), false);
-            RENFXX.WriteValue(RENFXX.GetOnlineValue(), false);
-            RFUNIXX.WriteValue(RFUNIXX.GetOnlineValue(), false);
+            RDEFXX?.WriteValue(RDEFXX.GetOnlineValue(), false);
+            RENFXX?.WriteValue(RENFXX.GetOnlineValue(), false);
+            RFUNIXX?.WriteValue(RFUNIXX.GetOnlineValue(), false);
 
         }
 
@@ -180,9 +180,9 @@ namespace EvlaRo._2._5.ControlliAusiliari
         {
             if (ProgramData.ComandiComunicazione.CheckConnected())
             {
-                RDEFXX.WriteValue(RDEFXX.GetOfflineValue(), true);
-                RENFXX.WriteValue(RENFXX.GetOfflineValue(), true);
-                RFUNIXX.WriteValue(RFUNIXX.GetOfflineValue(), true);
+                RDEFXX?.WriteValue(RDEFXX.GetOfflineValue(), true);
+                RENFXX?.WriteValue(RENFXX.GetOfflineValue(), true);
+                RFUNIXX?.WriteValue(RFUNIXX.GetOfflineValue(), true);
 
             }
 
