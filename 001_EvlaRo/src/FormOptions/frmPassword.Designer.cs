@@ -109,6 +109,8 @@ namespace EvlaRo
 
             // Current axis
             Axis currentAxis = ProgramData.Progetto.GetAxisSelected();
+            if (currentAxis == null)
+                return;
             if (currentAxis.ReadRegisterOnlineSYNC("Rprgrunmode") != 0)
             {
                 RJMessageBox.ShowError(ResourceTranslation.ProgrammaInEsecuzioneOperazioneInterrotta);
