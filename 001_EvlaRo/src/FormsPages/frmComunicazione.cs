@@ -96,10 +96,10 @@ namespace EvlaRo._2._2.FormsPages {
             if (gbProfinetName.Visible) {
                 Drive MyDrive = ProgramData.Progetto.GetDriveSelected();
                 bool connected = ProgramData.ComandiComunicazione.CheckConnected();
-                if (!busyWriting)
+                if (!busyWriting && MyDrive != null)
                     tbProfinetNameOffline.Text = MyDrive.ProfinetNameProject;
                 else {
-                    if (copyOffline) {
+                    if (copyOffline && MyDrive != null) {
                         tbProfinetNameOffline.Text = tbProfinetNameOnline.Text;
                         MyDrive.ProfinetNameProject = tbProfinetNameOffline.Text;
                         copyOffline = false;
@@ -179,7 +179,9 @@ namespace EvlaRo._2._2.FormsPages {
         }
 
         private void tbProfinetNameOffline_Leave(object sender, EventArgs e) {
-            ProgramData.Progetto.GetDriveSelected().ProfinetNameProject = tbProfinetNameOffline.Text;
+            Drive MyDrive = ProgramData.Progetto.GetDriveSelected();
+            if (MyDrive != null)
+                MyDrive.ProfinetNameProject = tbProfinetNameOffline.Text;
             busyWriting = false;
         }
 
