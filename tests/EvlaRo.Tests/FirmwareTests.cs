@@ -103,5 +103,20 @@ namespace EvlaRo.Tests
             // la copia di riserva, dopo il riavvio del modulo che chiude il primo file
             Assert.Equal(drive.Qspi.Skip(507 * 4096).Take(8192), drive.Qspi.Skip(22 * 4096).Take(8192));
         }
+
+        [Fact]
+        public void UnaPaginaRifiutataDalModuloNonDaUnAggiornamentoRiuscito()
+        {
+            File.WriteAllBytes($"{dir}/fw.elf", new byte[5000]);
+            JalrevioUpdater.ComPort = $"{dir}/pc";
+            JalrevioUpdater.Parity = ModBusGARDENIA.RS232Parity.None;
+            JalrevioUpdater.EnableBootFile = JalrevioUpdater.EnableConfFile = JalrevioUpdater.EnableBakFwFile = false;
+            JalrevioUpdater.EnableFwFile = true;
+            JalrevioUpdater.FirmwareFilename = $"{dir}/fw.elf";
+            JalrevioUpdater.Qspi_Firmware_Offset = drive.Qspi.Length / 4096;     // oltre la fine della QSPI
+            JalrevioUpdater.StartJalrevioProg();
+
+            Assert.NotEqual(1, JalrevioUpdater.Out_Result);
+        }
     }
 }

@@ -614,6 +614,7 @@ namespace Jalrevio
             byte ubPayloadIndex = 0;
             byte byteIndex = 0;
             bool blFlashTypeAvailable = false;
+            bool blPageWriteError = false;
 
             JalrevioUpdater.Out_Progress2_val = 0;
             JalrevioUpdater.Out_Progress2_max = (int)fI.Length;
@@ -729,6 +730,7 @@ namespace Jalrevio
                             if (byteIndex >= 4)
                             {
                                 oCurrentState = States.SenderMprotRebootSend;
+                                blPageWriteError = true;
                                 int pos = Array.IndexOf(byteArrRingBuffer, (byte)MPROT_CMD_WRITEPAGE);
                                 if ((pos > -1) && (pos + 3) <= byteIndex)
                                 {
@@ -744,6 +746,7 @@ namespace Jalrevio
                                                     byteIndex = 0;
                                                     iBytesSent += iBytesSegment;
                                                     i32Offset++;
+                                                    blPageWriteError = false;
                                                 }
                                             }
                                         }
@@ -805,7 +808,7 @@ namespace Jalrevio
                         break;
                 }
             }
-            JalrevioUpdater.Out_Message_display += EvlaRo.ResourceTranslation.OkPreparoFile + "\r\n";
+            if (!blPageWriteError) JalrevioUpdater.Out_Message_display += EvlaRo.ResourceTranslation.OkPreparoFile + "\r\n";
             try
             {
                 serial.Close();
@@ -814,7 +817,7 @@ namespace Jalrevio
             {
             }
 
-            return 0;
+            return blPageWriteError ? -1 : 0;
         }
     }
 }
