@@ -157,7 +157,7 @@ namespace EvlaRo._2._3.ControlliAusiliari
                 cbAbilitaLetturaEncoder.Checked, cbAbilitaCheckIniziale.Checked, cbAbilitaFasaturaSenzaMovimento.Checked,
                 cbAbilitaPresetHardware.Checked, cbAbilitaComplementoHardware.Checked, false, false, false, false,
                 false, false, false);
-            RENCABSMODE.WriteValue(value, UseOnlineValue);
+            RENCABSMODE?.WriteValue(value, UseOnlineValue);
         }
         private void someControl_Validated(object sender, EventArgs e)
         {
