@@ -56,7 +56,7 @@ namespace EvlaRo._2._2.FormsPages
         public void OpenDocAtBookmark()
         {
             string rootFolder = Application.StartupPath + "/Documents_SC5/" + ProgramData.AppLanguage;
-            var latestDocFile = Directory.GetFiles(rootFolder, "*.pdf", SearchOption.AllDirectories).Order().LastOrDefault((f) => f.Contains(docName, StringComparison.InvariantCultureIgnoreCase));
+            var latestDocFile = Directory.Exists(rootFolder) ? Directory.GetFiles(rootFolder, "*.pdf", SearchOption.AllDirectories).Order().LastOrDefault((f) => f.Contains(docName, StringComparison.InvariantCultureIgnoreCase)) : null;
             if (latestDocFile is not null)
             {
                 webView.Source = new("file://" + latestDocFile + "#" + bookmark);
