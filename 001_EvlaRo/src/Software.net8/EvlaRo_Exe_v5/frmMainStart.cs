@@ -82,7 +82,7 @@ namespace EvlaRo {
 						mruMenu.RemoveFile(mruMenuNumber);
 				}
 				mruMenu.SaveToRegistry();
-				if (!IsVersion4)
+				if (!IsVersion4 && newProject != null)
 					ProgramData.Progetto.Path = FilePath;
 				VisualizzaAnnotazioniProgetto();
 
