@@ -294,7 +294,7 @@ namespace EvlaRo
                     Axis prevAxis = ProgramData.Progetto.GetAxisSelected();
                     foreach (var axis in drive.Axes)
                     {
-                        if (axis != prevAxis)
+                        if (axis != prevAxis || axis != drive.Axes.FirstOrDefault())
                         {
                             ProgramData.Connetti(drive, axis);
                         }
@@ -596,8 +596,8 @@ namespace EvlaRo
                         }
                     }
                 }
-                this.Enabled = true;
             }
+            this.Enabled = true;
 
             return res2 == DialogResult.OK;
         }
