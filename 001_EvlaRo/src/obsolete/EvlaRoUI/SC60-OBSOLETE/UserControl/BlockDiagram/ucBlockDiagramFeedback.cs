@@ -12,6 +12,9 @@ namespace EvlaRo._2._8.BlockDiagram {
 
 		protected override void OnResize(EventArgs e) {
 			base.OnResize(e);
+			if (this.Width <= 0 || this.Height <= 0) {
+				return;
+			}
 			this._bitmap = new Bitmap(this.Width, this.Height);
 			this.DrawToBitmap(_bitmap, this.ClientRectangle);
 			this.Invalidate();
