@@ -482,13 +482,13 @@ public class frmComandiMovimento : RJBaseForm, IDetachableForm
         if (e.KeyCode == Keys.Down) //recognizes the keydown event that you made when you are in the `textbox`
         {
             e.Handled = true;
-            cbSelectRegister.SelectedIndex++;
+            if (cbSelectRegister.SelectedIndex < cbSelectRegister.Items.Count - 1) cbSelectRegister.SelectedIndex++;
         }
 
         if (e.KeyCode == Keys.Up)
         {
             e.Handled = true;
-            cbSelectRegister.SelectedIndex--;
+            if (cbSelectRegister.SelectedIndex > 0) cbSelectRegister.SelectedIndex--;
         }
     }
 
