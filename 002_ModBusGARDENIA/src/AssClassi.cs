@@ -221,7 +221,7 @@ namespace ModBusGARDENIA
 
             if (ExCode == ModBus.CommunicationExceptCode.COMMUNICATION_INPROGRESS)
             {
-                Start_time = System.Environment.TickCount & 0x7FFFFFFF;
+                Start_time = System.Environment.TickCount;
                 DataBuffer.Clear();
                 while (SerCom.IsOpen && (ExCode == ModBus.CommunicationExceptCode.COMMUNICATION_INPROGRESS))
                 {
@@ -229,7 +229,7 @@ namespace ModBusGARDENIA
                     {
 
                         //Controllo Timeout
-                        if (((System.Environment.TickCount & 0x7FFFFFFF) - Start_time) > Timeout)
+                        if ((System.Environment.TickCount - Start_time) > Timeout)
                         {
                             ExCode = ModBus.CommunicationExceptCode.COMMUNICATION_TIMEOUTERROR;
                         }
