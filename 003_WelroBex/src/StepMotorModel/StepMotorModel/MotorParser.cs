@@ -83,6 +83,7 @@ namespace WelroBex
                 xmlWriter.WriteElementString("Name", motore.Name);
                 xmlWriter.WriteElementString("Description", motore.Description);
                 xmlWriter.WriteElementString("MotorType", $"{motore.DriveMotorType}");
+                xmlWriter.WriteElementString("StepsPerRevolution", $"{motore.StepsPerRevolution}");
                 xmlWriter.WriteComment($"Registers");
                 foreach (Register reg in motore.Registers)
                 {
