@@ -241,32 +241,32 @@ namespace WelroBex
                     else if (subnode.Name == "PresetDriveMotorType")
                     {
                         EnumDriveMotorType motor; Enum.TryParse(subnode.InnerText, out motor);
-                        PresetDrive.DriveMotorType = motor;
+                        drive.PresetDrive.DriveMotorType = motor;
                     }
                     else if (subnode.Name == "PresetDriveFamily")
                     {
                         EnumDriveFamily family; Enum.TryParse(subnode.InnerText, out family);
-                        PresetDrive.Family = family;
+                        drive.PresetDrive.Family = family;
                     }
                     else if (subnode.Name == "PresetDriveVoltage")
                     {
                         EnumDriveVoltage voltage; Enum.TryParse(subnode.InnerText, out voltage);
-                        PresetDrive.Voltage = voltage;
+                        drive.PresetDrive.Voltage = voltage;
                     }
                     else if (subnode.Name == "PresetDriveSpecialization")
                     {
                         EnumDriveSpecialization spec; Enum.TryParse(subnode.InnerText, out spec);
-                        PresetDrive.Specialization = spec;
+                        drive.PresetDrive.Specialization = spec;
                     }
                     else if (subnode.Name == "PresetDriveFieldBus")
                     {
                         EnumDriveFieldbus fieldbus; Enum.TryParse(subnode.InnerText, out fieldbus);
-                        PresetDrive.FieldBus = fieldbus;
+                        drive.PresetDrive.FieldBus = fieldbus;
                     }
                     else if (subnode.Name == "PresetFirmwareMajorVersion")
                     {
                         EnumDriveFirmwareMajor fwMajorVersion = EnumDriveFirmwareMajor.FW_06_XX; Enum.TryParse(subnode.InnerText, out fwMajorVersion);
-                        PresetDrive.FirmwareMajorVersion = fwMajorVersion;
+                        drive.PresetDrive.FirmwareMajorVersion = fwMajorVersion;
                     }
                     else if (subnode.Name == "FirmwareVersion")
                     { 
@@ -274,15 +274,15 @@ namespace WelroBex
                     }
                     else if (subnode.Name == "ProfinetNameProject")
                     {
-                        ProfinetNameProject = subnode.InnerText;
+                        drive.ProfinetNameProject = subnode.InnerText;
                     }
                     else if (subnode.Name == "ProfinetNameDriver")
                     {
-                        ProfinetNameDriver = subnode.InnerText;
+                        drive.ProfinetNameDriver = subnode.InnerText;
                     }
                     else if (subnode.Name == "StateInfo")
                     {
-                        StateInfo = Tools.FromJson<DriveStateInfo>(subnode.InnerText) ?? new DriveStateInfo();
+                        drive.StateInfo = Tools.FromJson<DriveStateInfo>(subnode.InnerText) ?? new DriveStateInfo();
                     }                   
                     else if (subnode.Name == "Axis")
                     {
