@@ -637,7 +637,7 @@ namespace WelroBex
           break;
       }
 
-      return capabilities[EncoderNumber - 1];
+      return capabilities == null ? EnumEncoderCapability.NONE : capabilities[EncoderNumber - 1];
     }
   }
 }
