@@ -60,6 +60,21 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void UnMotoreEUnEncoderSalvatiSuFileSiRicaricanoUguali()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                MotoreParser.ScriviFileMotore(file, new Motore { Name = "M", StepsPerRevolution = 400 });
+                Assert.Equal(400m, MotoreParser.LeggiFileMotore(file).StepsPerRevolution);
+
+                EncoderParser.ScriviFileEncoder(file, new Encoder { Name = "E", Code = 7 });
+                Assert.Equal(7, EncoderParser.LeggiFileEncoder(file).Code);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void UnRegistroFuoriDalFirmwareNonStaSullAsse()
         {
             Register register = AppDatabase.DatabaseRegistri.First(r => !r.FirmwareSupport.Include(0x0562));

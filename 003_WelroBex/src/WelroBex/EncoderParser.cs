@@ -100,6 +100,7 @@ namespace WelroBex
       {
         writer.WriteStartElement("GARDENIA_Encoder");
         writer.WriteStartElement("RECORD");
+        writer.WriteElementString("Code", encoder.Code.ToString());
         writer.WriteElementString("Manufacturer", encoder.Manufacturer);
         writer.WriteElementString("Name", encoder.Name);
         writer.WriteElementString("Description", encoder.Description);
