@@ -89,7 +89,7 @@ namespace WelroBex
       XmlNode node = GetNode(lst, name);
       if (node != null)
       {
-        value = float.Parse(node.InnerText);
+        value = float.Parse(node.InnerText, System.Globalization.CultureInfo.InvariantCulture);
         return;
       }
       else
@@ -265,7 +265,7 @@ namespace WelroBex
 
           if (node.InnerText.StartsWith("0x") || node.InnerText.StartsWith("&H"))
           {
-            return (T)Convert.ChangeType(Convert.ToInt64(node.InnerText, 16), typeof(T));
+            return (T)Convert.ChangeType(Convert.ToInt64(node.InnerText.StartsWith("&H") ? node.InnerText.Substring(2) : node.InnerText, 16), typeof(T));
           }
           else
           {
