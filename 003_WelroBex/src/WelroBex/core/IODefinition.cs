@@ -525,7 +525,7 @@ namespace WelroBex
                         case 29:
                             retval.Add(new IOCapability(IOCapability.EnumIOCapability.InputDigital, 4));
                             retval.Add(new IOCapability(IOCapability.EnumIOCapability.OutputDigital, 4));
-                            retval.Add(new IOCapability(IOCapability.EnumIOCapability.STO_B, 3));
+                            retval.Add(new IOCapability(IOCapability.EnumIOCapability.STO_B, 4));
                             break;
                         case 30:
                             retval.Add(new IOCapability(IOCapability.EnumIOCapability.OutputDigital, 1));
