@@ -49,7 +49,8 @@ namespace ToolsGARDENIA
                 {
                     for (int i = 0; i < array.Length; i++)
                     {
-                        arrayCopy.SetValue(DeepCopy(array.GetValue(i), copied), i);
+                        int[] idx = IndicesOf(array, i);
+                        arrayCopy.SetValue(DeepCopy(array.GetValue(idx), copied), idx);
                     }
                 }
                 return arrayCopy;
@@ -66,6 +67,18 @@ namespace ToolsGARDENIA
                 }
             }
             return copy;
+        }
+
+        private static int[] IndicesOf(Array array, int flat)
+        {
+            int[] idx = new int[array.Rank];
+            for (int d = array.Rank - 1; d >= 0; d--)
+            {
+                int len = array.GetLength(d);
+                idx[d] = array.GetLowerBound(d) + flat % len;
+                flat /= len;
+            }
+            return idx;
         }
 
         private static readonly MethodInfo MemberwiseCloneMethod = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic)!;
