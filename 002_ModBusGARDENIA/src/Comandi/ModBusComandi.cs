@@ -443,7 +443,7 @@ namespace ModBusGARDENIA
             }
             else
             {
-                int tNow = (Environment.TickCount & Int32.MaxValue);
+                int tNow = Environment.TickCount;
                 do
                 {
                     error = SendFc3(Protocollo, SlaveAddressAct, 199, 1, ref results);
@@ -465,7 +465,7 @@ namespace ModBusGARDENIA
                         break;
                     }
                 }
-                while (((Environment.TickCount & Int32.MaxValue) - tNow) <= (Timeout * 3) && (exit == false));
+                while ((Environment.TickCount - tNow) <= (Timeout * 3) && (exit == false));
             }
             if (exit) waitingConnection = false;
             ErrorStatus = error;
@@ -487,7 +487,7 @@ namespace ModBusGARDENIA
             }
             else
             {
-                int tNow = (Environment.TickCount & Int32.MaxValue);
+                int tNow = Environment.TickCount;
                 do
                 {
                     error = SendFc3(Protocollo, SlaveAddressAct, 199, 1, ref results);
@@ -509,7 +509,7 @@ namespace ModBusGARDENIA
                         break;
                     }
                 }
-                while ((((Environment.TickCount & Int32.MaxValue) - tNow) <= (Timeout * 3)) && (exit == false));
+                while (((Environment.TickCount - tNow) <= (Timeout * 3)) && (exit == false));
             }
             if (exit) waitingConnection = false;
             ErrorStatus = error;

@@ -156,7 +156,7 @@ namespace ModBusGARDENIA
             ModBus.CommunicationExceptCode ExitCode = ModBus.CommunicationExceptCode.COMMUNICATION_INPROGRESS;
             int TickStart;
 
-            TickStart = Environment.TickCount & Int32.MaxValue;
+            TickStart = Environment.TickCount;
 
             DataBuffer.Clear();
 
@@ -164,7 +164,7 @@ namespace ModBusGARDENIA
             {
                 try
                 {
-                    if (((Environment.TickCount & Int32.MaxValue) - TickStart) > Timeout)
+                    if ((Environment.TickCount - TickStart) > Timeout)
                     {
                         ExitCode = ModBus.CommunicationExceptCode.COMMUNICATION_TIMEOUTERROR;
                     }
