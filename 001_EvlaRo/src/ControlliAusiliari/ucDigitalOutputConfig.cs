@@ -140,17 +140,17 @@ namespace EvlaRo._2._5.ControlliAusiliari
 
         private void btnCopyToOffline_Click(object sender, EventArgs e)
         {
-            RDEFOUT.WriteValue(RDEFOUT.GetOnlineValue(), false);
-            ROUTENABLE.WriteValue(ROUTENABLE.GetOnlineValue(), false);
-            RFUNOXX.WriteValue(RFUNOXX.GetOnlineValue(), false);
+            RDEFOUT?.WriteValue(RDEFOUT.GetOnlineValue(), false);
+            ROUTENABLE?.WriteValue(ROUTENABLE.GetOnlineValue(), false);
+            RFUNOXX?.WriteValue(RFUNOXX.GetOnlineValue(), false);
         }
         private void btnCopyToOnline_Click(object sender, EventArgs e)
         {
             if (((ModBus)ProgramData.ComandiComunicazione).CheckConnected())
             {
-                RDEFOUT.WriteValue(RDEFOUT.GetOfflineValue(), true);
-                ROUTENABLE.WriteValue(ROUTENABLE.GetOfflineValue(), true);
-                RFUNOXX.WriteValue(RFUNOXX.GetOfflineValue(), true);
+                RDEFOUT?.WriteValue(RDEFOUT.GetOfflineValue(), true);
+                ROUTENABLE?.WriteValue(ROUTENABLE.GetOfflineValue(), true);
+                RFUNOXX?.WriteValue(RFUNOXX.GetOfflineValue(), true);
             }
         }
 

@@ -107,7 +107,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
             {
                 EnumFunctionAnalogOut Selezione = ToolsComboBox.GetComboBoxKvAs<EnumFunctionAnalogOut>(cbFunzioneOffline);
                 int NewValue = (int)Selezione;
-                ComandiRegisterExtension.WriteValue(RDEFANAOUT, NewValue, false);
+                if (RDEFANAOUT != null) ComandiRegisterExtension.WriteValue(RDEFANAOUT, NewValue, false);
             }
         }
         private void CbFunzioneOnline_OnSelectedIndexChanged(object? sender, EventArgs e)
@@ -116,7 +116,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
             {
                 EnumFunctionAnalogOut Selezione = ToolsComboBox.GetComboBoxKvAs<EnumFunctionAnalogOut>(cbFunzioneOnline);
                 int NewValue = (int)Selezione;
-                ComandiRegisterExtension.WriteValue(RDEFANAOUT, NewValue, true);
+                if (RDEFANAOUT != null) ComandiRegisterExtension.WriteValue(RDEFANAOUT, NewValue, true);
             }
 
         }
