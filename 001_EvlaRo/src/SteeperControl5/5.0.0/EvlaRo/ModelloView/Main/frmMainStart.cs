@@ -590,8 +590,10 @@ namespace EvlaRo
                         {
                             if (drive?.ProfinetNameProject != "")
                             {
-                                drive.ProfinetNameDriver = drive.ProfinetNameProject;
-                                ProgramData.ComandiComunicazione.WriteProfinetName(axisSelected, drive?.ProfinetNameDriver);
+                                if (ProgramData.ComandiComunicazione.WriteProfinetName(axisSelected, drive.ProfinetNameProject))
+                                    drive.ProfinetNameDriver = drive.ProfinetNameProject;
+                                else
+                                    _ = RJMessageBox.ShowError(ResourceTranslation.ErroreDownload);
                             }
                         }
                     }
