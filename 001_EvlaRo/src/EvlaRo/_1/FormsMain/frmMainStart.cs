@@ -28,7 +28,9 @@ namespace EvlaRo
                     PresetDrive presetDrive = PresetDrive.FromString(indexerStringOnline);
 
                     Register? rswrev = AppDatabase.DatabaseRegistri.Where(r => r.Name == "Rswrev" ).FirstOrDefault();
-                    ushort rswrevValue = (ushort)(rswrev?.ReadRegisterOnlineSYNC());
+                    decimal? rswrevRead = rswrev?.ReadRegisterOnlineSYNC();
+                    if (rswrevRead == null) return null;
+                    ushort rswrevValue = (ushort)rswrevRead;
                     var firmwareMajor = rswrevValue >> 8;
                     switch (firmwareMajor)
                     {
