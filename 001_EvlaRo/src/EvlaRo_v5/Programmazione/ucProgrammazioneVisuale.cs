@@ -1034,7 +1034,7 @@ namespace EvlaRo
                 var c = Compiler.BuildFromBin(code);
                 OfflineCheckSum = Compiler.CalculateProgramCheckSum(c.Item4);
 
-                axis.CodeBin = string.Join("\r\n", code);
+                if (axis != null) axis.CodeBin = string.Join("\r\n", code);
                 frm.AddMessage("");
                 frm.AddMessage(ResourceTranslation.CompilazioneCorretta);
                 frm.DialogResult = DialogResult.OK;
@@ -1042,7 +1042,7 @@ namespace EvlaRo
             else
             {
                 OfflineCheckSum = 0;
-                axis.CodeBin = "";
+                if (axis != null) axis.CodeBin = "";
                 frm.AddMessage("");
                 frm.AddMessage(ResourceTranslation.CompilazioneDelFileFallita);
                 frm.AddMessage("");
