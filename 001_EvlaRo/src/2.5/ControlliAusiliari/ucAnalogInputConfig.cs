@@ -193,8 +193,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
                     var register = axisSelected.GetRegister(item.RegisterName, false);
                     register.WriteValue(register.Online.Value, false);
                 }
-                GetFunctionRegister();
-                RDEFANAINPXX?.WriteValue(RDEFANAINPXX.Online.Value, false);
+                GetFunctionRegister()?.WriteValue(RDEFANAINPXX.Online.Value, false);
             }
         }
         private void btnCopyToOnline_Click(object sender, EventArgs e)
@@ -213,8 +212,7 @@ namespace EvlaRo._2._5.ControlliAusiliari
                             register.WriteValue(register.Offline.Value, true);
                         }
                     }
-                    GetFunctionRegister();
-                    RDEFANAINPXX?.WriteValue(RDEFANAINPXX.Offline.Value, true);
+                    GetFunctionRegister()?.WriteValue(RDEFANAINPXX.Offline.Value, true);
                 }
             }
         }
