@@ -116,7 +116,7 @@ namespace EvlaRo
                 else
                 {
                     lastContigousRegisterAdd = regToRead.Online.IdMbAddr + 1;
-                    if (regToRead.FormatoDato == Register.EnumDataType.DEC32 || regToRead.FormatoDato == Register.EnumDataType.HEX32)
+                    if (regToRead.FormatoDato == Register.EnumDataType.UInt32 || regToRead.FormatoDato == Register.EnumDataType.Int32)
                         lastContigousRegisterAdd += 1;
                 }
                 contigouosBlock.Last().Value.Add(regToRead);
@@ -130,7 +130,7 @@ namespace EvlaRo
                     return false;
                 int firstContigousRegisterAdd = firstReg.Online.IdMbAddr;
                 int lastContigousRegisterAddEx = lastReg.Online.IdMbAddr + 1;
-                if (lastReg.FormatoDato == Register.EnumDataType.DEC32 || lastReg.FormatoDato == Register.EnumDataType.HEX32)
+                if (lastReg.FormatoDato == Register.EnumDataType.UInt32 || lastReg.FormatoDato == Register.EnumDataType.Int32)
                     lastContigousRegisterAddEx += 1;
                 ushort totalContigousRegisterSize = (ushort)(lastContigousRegisterAddEx - firstContigousRegisterAdd);
                 short[] ret = ProgramData.ComandiComunicazione.ReadMemory((ushort)firstContigousRegisterAdd, totalContigousRegisterSize);
@@ -146,15 +146,15 @@ namespace EvlaRo
                         var low16Index = reg.Online.IdMbAddr - firstContigousRegisterAdd;
                         switch (reg.FormatoDato)
                         {
-                            case Register.EnumDataType.DEC16: result = ret[low16Index]; break;
-                            case Register.EnumDataType.HEX16: result = (ushort)ret[low16Index]; break;
-                            case Register.EnumDataType.HEX32:
+                            case Register.EnumDataType.Int16: result = ret[low16Index]; break;
+                            case Register.EnumDataType.UInt16: result = (ushort)ret[low16Index]; break;
+                            case Register.EnumDataType.Int32:
                                 if(intelMotorolaFormat)
                                     result = (ret[low16Index + 1] << 16) | (ret[low16Index] & 0xFFFF);
                                 else
                                     result = (ret[low16Index + 0] << 16) | (ret[low16Index + 1] & 0xFFFF);
                                 break;
-                            case Register.EnumDataType.DEC32:
+                            case Register.EnumDataType.UInt32:
                                 var bytes0 = BitConverter.GetBytes(ret[low16Index]);
                                 var bytes1 = BitConverter.GetBytes(ret[low16Index + 1]);
                                 if(intelMotorolaFormat)
