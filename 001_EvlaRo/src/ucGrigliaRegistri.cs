@@ -134,20 +134,8 @@ namespace EvlaRo
 
             //Offline
             var cellOffline = DataGridBinder.GetEditControlForRegister(regDesc);
-            if (cellOffline is DataGridViewNumericUpDownCell c)
-            {
-                c.DecimalPlaces = regDesc.Decimals;
-                c.MinValue = regDesc.ValoreMinimo;
-                c.MaxValue = regDesc.ValoreMassimo;
-            }
-            cellOffline.Value = DataGridBinder.RegisterToCellValue(regDesc, regDesc.Offline.Value, cellOffline);
+            ApplyValueCellSettings(cellOffline, regDesc, true);
             row.Cells.Add(cellOffline);
-            if (!regDesc.TransferRequired || regDesc.AccessoDato == Register.EnumDataPermission.None)
-            {
-                cellOffline.ReadOnly = true;
-                cellOffline.Style.ForeColor = Color.White;
-                cellOffline.Style.BackColor = RJColors.Deactive;
-            }
 
             //Upload e download
             DataGridViewButtonCell cellButton = new DataGridViewButtonCell();
@@ -161,19 +149,8 @@ namespace EvlaRo
 
             //Online
             var cellOnline = DataGridBinder.GetEditControlForRegister(regDesc);
-            if (cellOnline is DataGridViewNumericUpDownCell cOnline)
-            {
-                cOnline.DecimalPlaces = regDesc.Decimals;
-                cOnline.MinValue = regDesc.ValoreMinimo;
-                cOnline.MaxValue = regDesc.ValoreMassimo;
-            }
-            cellOnline.Value = DataGridBinder.RegisterToCellValue(regDesc, regDesc.Online.Value, cellOnline);
+            ApplyValueCellSettings(cellOnline, regDesc, false);
             row.Cells.Add(cellOnline);
-            if (regDesc.AccessoDato == Register.EnumDataPermission.None)
-            {
-                cellOnline.ReadOnly = true;
-                cellOnline.Style.BackColor = RJColors.Deactive;
-            }
 
             dgv.Rows.Add(row);
         }
