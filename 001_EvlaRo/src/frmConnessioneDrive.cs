@@ -312,7 +312,7 @@ namespace EvlaRo
             }
             else
             {
-                ParametriConnessione.Formato32bit = Mode32Bit.Motorola;
+                ParametriConnessione.Formato32bit = default;                                    // Autodetect: neither Intel nor Motorola
             }
 
             // Time out:

@@ -165,8 +165,11 @@ namespace EvlaRo.Tests
             {
                 w.Form.LoadProjectFromDisk(Path.Combine(dir, "001_EvlaRo", "Examples", "Banco.scprj5"));
                 ProgramData.Progetto.GetDriveSelected().ParametriConnessione.IPPort = (ushort)drive.Port;
-                w.Form.ConnectDisconnect();   // F9
             });
+            Thread.Sleep(500);      // la pagina Connessione mostra il drive del progetto
+            // Formato 32 bit "Autodetect": il drive resta letto nel suo formato (Intel)
+            w.Ui(() => ((ComboBox)w.Form.Controls.Find("cb32BitFormat", true)[0]).SelectedItem = "Autodetect");
+            w.Ui(() => w.Form.ConnectDisconnect());   // F9
             Axis asse = ProgramData.Progetto.GetAxisSelected();
             Assert.Equal("SMD1204LIE", ProgramData.Progetto.GetDriveSelected().ModelString);
 
