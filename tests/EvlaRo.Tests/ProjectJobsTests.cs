@@ -354,6 +354,16 @@ namespace EvlaRo.Tests
             // i movimenti manuali per un asse in posizione ad anello chiuso, non per lo step / direzione
             Assert.Equal(new[] { "gbMovePositions", "btnCommandsDisabled" },
                 Visibili(progetto.rjMenuButtonManuali, "Rconfig", new[] { EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_POSITION, EnumRegistri.ENUM_RCONFIG.CLOSED_LOOP_STEP_DIR }, "gbMovePositions", "btnCommandsDisabled"));
+            // lo stato azionamento della pagina mostra lo stato NMT della rete CAN (Rcansts, bit 4-7): fermo, operativo
+            object Campo(object o, string nome) => o.GetType().GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.GetValue(o)!;
+            Assert.Equal(new[] { "Stopped", "Operational" }, new[] { 0x20, 0x50 }.Select(stato => w.Ui(() =>
+            {
+                var pagina = progetto.GetActiveFormPage();
+                drive!.Execute(1, new byte[] { 6, (byte)(Indirizzo("Rcansts") >> 8), (byte)Indirizzo("Rcansts"), 0, (byte)stato });
+                asse.GetRegister("Rcansts").Online.Value = stato;
+                pagina.GetType().GetMethod("timerRefresh_Tick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!.Invoke(pagina, new object?[] { null, EventArgs.Empty });
+                return ((ucLed)Campo(Campo(pagina, "ucDriveStatus1"), "ucLed9")).MessageText;
+            })).ToArray());
         }
 
         [Fact]

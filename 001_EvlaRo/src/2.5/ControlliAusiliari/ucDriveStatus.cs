@@ -270,11 +270,11 @@ namespace EvlaRo._2._5.ControlliAusiliari
                     {
                         this.ucLed9.SetColorAndMessage(ucLed.LedColors.ORANGE, "Pre Operational", true);
                     }
-                    else if (stateNmt == 1)
+                    else if (stateNmt == 2)
                     {
                         this.ucLed9.SetColorAndMessage(ucLed.LedColors.ORANGE, "Stopped", true);
                     }
-                    else if (stateNmt == 1)
+                    else if (stateNmt == 5)
                     {
                         this.ucLed9.SetColorAndMessage(ucLed.LedColors.GREEN, "Operational", true);
                     }
