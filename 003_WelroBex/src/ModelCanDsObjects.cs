@@ -109,18 +109,18 @@ namespace WelroBex
             {
                 if (lines[ii + i].Length != 0)
                 {
-                    cso.ParameterName = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                    AssignField(cso, lines[ii + i]);
                     i++;
 
                     if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
                     {
                         if (lines[ii + i].Length != 0)
                         {
-                            cso.ObjectType = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                            AssignField(cso, lines[ii + i]);
                             i++;
                             if (cso.ObjectType == "0x9" || cso.ObjectType == "0x8")
                             {
-                                cso.SubNumber = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                AssignField(cso, lines[ii + i]);
                             }
                             else
                             {
@@ -128,38 +128,35 @@ namespace WelroBex
                                 {
                                     if (lines[ii + i].Length != 0)
                                     {
-                                        cso.DataType = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                        AssignField(cso, lines[ii + i]);
                                         i++;
 
                                         if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
                                         {
                                             if (lines[ii + i].Length != 0)
                                             {
-                                                cso.AccessType = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                                AssignField(cso, lines[ii + i]);
                                                 i++;
 
                                                 if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
                                                 {
                                                     if (lines[ii + i].Length != 0)
                                                     {
-                                                        cso.DefaultValue = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                                        AssignField(cso, lines[ii + i]);
                                                         i++;
 
                                                         if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
                                                         {
                                                             if (lines[ii + i].Length != 0)
                                                             {
-                                                                if (lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1) != "0")
-                                                                {
-                                                                    cso.PDOMapping = true;
-                                                                }
+                                                                AssignField(cso, lines[ii + i]);
                                                                 i++;
 
                                                                 if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
                                                                 {
                                                                     if (lines[ii + i].Length != 0)
                                                                     {
-                                                                        cso.LowLimit = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                                                        AssignField(cso, lines[ii + i]);
                                                                         i++;
 
                                                                         if ((ii + i) < lines.Length && !lines[ii + i].StartsWith("["))
@@ -168,7 +165,7 @@ namespace WelroBex
                                                                             {
                                                                                 try
                                                                                 {
-                                                                                    cso.HighLimit = lines[ii + i].Substring(lines[ii + i].IndexOf('=') + 1);
+                                                                                    AssignField(cso, lines[ii + i]);
                                                                                 }
                                                                                 catch
                                                                                 {
@@ -191,6 +188,28 @@ namespace WelroBex
                         }
                     }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Il metodo assegna al registro CAN il campo della riga EDS secondo la sua chiave
+        /// </summary>
+        /// <param name="cso">Registro CAN</param>
+        /// <param name="line">Riga chiave=valore del file EDS</param>
+        private static void AssignField(RegisterCAN cso, string line)
+        {
+            string value = line.Substring(line.IndexOf('=') + 1);
+            switch (line.Substring(0, Math.Max(line.IndexOf('='), 0)).Trim().ToUpperInvariant())
+            {
+                case "PARAMETERNAME": cso.ParameterName = value; break;
+                case "OBJECTTYPE": cso.ObjectType = value; break;
+                case "SUBNUMBER": cso.SubNumber = value; break;
+                case "DATATYPE": cso.DataType = value; break;
+                case "ACCESSTYPE": cso.AccessType = value; break;
+                case "DEFAULTVALUE": cso.DefaultValue = value; break;
+                case "PDOMAPPING": cso.PDOMapping = value != "0"; break;
+                case "LOWLIMIT": cso.LowLimit = value; break;
+                case "HIGHLIMIT": cso.HighLimit = value; break;
             }
         }
     }

@@ -75,6 +75,20 @@ namespace EvlaRo.Tests
         }
 
         [Fact]
+        public void UnOggettoDelFileEdsSiLeggePerChiave()
+        {
+            string file = Path.GetTempFileName();
+            try
+            {
+                // una variabile senza ObjectType, con le chiavi in un altro ordine
+                File.WriteAllLines(file, new[] { "[6040]", "ParameterName=Controlword", "AccessType=rw", "DataType=0x0006", "PDOMapping=1", "DefaultValue=0" });
+                RegisterCAN oggetto = Assert.Single(CanOpenObjects.LoadCANRegistersFromFileEDS(file));
+                Assert.Equal(("Controlword", "0x0006", "rw", "0", true), (oggetto.ParameterName, oggetto.DataType, oggetto.AccessType, oggetto.DefaultValue, oggetto.PDOMapping));
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void UnRegistroFuoriDalFirmwareNonStaSullAsse()
         {
             Register register = AppDatabase.DatabaseRegistri.First(r => !r.FirmwareSupport.Include(0x0562));
