@@ -163,7 +163,7 @@ namespace EvlaRo
             {
                 var objId = dgvCANObjects.Rows[e.RowIndex].Cells["ObjectId"].Value.ToString();
                 RegisterCAN? reg = CANObjects.Where(c => c.ObjectId == objId).FirstOrDefault();
-                var accessType = reg!.AccessType.ToUpper();
+                var accessType = reg!.AccessType?.ToUpper();
                 if (!connected || accessType == "RO" || accessType == "CONST" || reg.ObjectType == "0x8" || reg.ObjectType == "0x9")
                 {
                     e.Cancel = true;
